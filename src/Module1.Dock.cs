@@ -1,0 +1,71 @@
+// std::list<T*> (MSVC x64): the head (sentinel) node pointer at 0, the size at 8; a node holds
+// next at 0, prev at 8 and the value at 16. Also the dock test's shared state.
+internal unsafe partial class Module1 {
+    internal static sbyte* alx;
+
+    internal static bool _cancel;
+
+    internal static volatile int _CancelTestRequested;
+
+    internal static volatile int _TestRunning;
+
+    internal static void bbh(std.jk* self, std.jn* _Where, Dock** _Val) {
+        var node = DockNodeAllocate(DockListGetAllocator(self), 1uL);
+        ConstructDockPointer(DockListGetAllocator(self), (Dock**)((byte*)node + 16), _Val);
+        LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
+    }
+
+    internal static void bbl(std.jl* self, std.jp* _Where, DockIDevice** _Val) {
+        var node = DeviceNodeAllocate(DeviceListGetAllocator(self), 1uL);
+        ConstructDevicePointer(DeviceListGetAllocator(self), (DockIDevice**)((byte*)node + 16), _Val);
+        LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
+    }
+
+    internal static void bbp(std.jm* self, std.jr* _Where, DockPort** _Val) {
+        var node = PortNodeAllocate(PortListGetAllocator(self), 1uL);
+        ConstructPortPointer(PortListGetAllocator(self), (DockPort**)((byte*)node + 16), _Val);
+        LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
+    }
+
+    private static void LinkNodeBefore(void** list, void** node, void** where) {
+        var prev = (void**)where[1];
+        node[0] = where;
+        node[1] = prev;
+        prev[0] = node;
+        where[1] = node;
+        ((ulong*)list)[1]++;
+    }
+
+    internal static void bbx(std.jw* _Al, std.jn* _Head) {
+        FreeNodesAfter((void**)_Head);
+    }
+
+    internal static void bcb(std.ju* _Al, std.jp* _Head) {
+        FreeNodesAfter((void**)_Head);
+    }
+
+    internal static void bcf(std.jv* _Al, std.jr* _Head) {
+        FreeNodesAfter((void**)_Head);
+    }
+
+    private static void FreeNodesAfter(void** head) {
+        var node = (void**)head[0];
+        while (node != head) {
+            var next = (void**)node[0];
+            delete(node, 24uL);
+            node = next;
+        }
+    }
+
+    internal static void bdi(std.kg* self) {
+        DockNodeDeallocate(*(std.jw**)self, ((std.jn**)self)[1]);
+    }
+
+    internal static void bdj(std.kh* self) {
+        DeviceNodeDeallocate(*(std.ju**)self, ((std.jp**)self)[1]);
+    }
+
+    internal static void bdk(std.ki* self) {
+        PortNodeDeallocate(*(std.jv**)self, ((std.jr**)self)[1]);
+    }
+}
