@@ -47,7 +47,7 @@ internal unsafe partial class Module1 {
             SysFreeString(*(char**)((byte*)p0 + 8));
         }
 
-        System.Buffer.MemoryCopy(p1, p0, 24, 24);
+        memmove(p0, p1, 24uL);
         var bstr = *(char**)((byte*)p1 + 8);
         if (vt == 8 && bstr != null) {
             var copy = System.Runtime.InteropServices.Marshal.PtrToStringBSTR((System.IntPtr)bstr);
