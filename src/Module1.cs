@@ -356,7 +356,14 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReportTestStatus(sbyte* TestStatus) {
-        alx = TestStatus;
+        var count = 1uL;
+        while (TestStatus[count - 1] != 0) {
+            count++;
+        }
+
+        var text = alx;
+        alx = (sbyte*)memmove(AllocateArray(count), TestStatus, count);
+        DeleteArray(text);
     }
 
     internal static int DockIDeviceGetDeviceType(DockIDevice* self) {

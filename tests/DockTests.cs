@@ -126,6 +126,8 @@ public unsafe class DockTests {
         var status = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("port 2: passed");
         Module1.ReportTestStatus((sbyte*)status);
         Assert.Equal("port 2: passed", new string(Module1.GetTestEventText()));
+        *(sbyte*)status = (sbyte)'P';
+        Assert.Equal("port 2: passed", new string(Module1.GetTestEventText()));
         System.Runtime.InteropServices.Marshal.FreeHGlobal(status);
     }
 
