@@ -356,13 +356,13 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReportTestStatus(sbyte* TestStatus) {
-        var count = 1uL;
-        while (TestStatus[count - 1] != 0) {
+        var count = 0uL;
+        while (TestStatus[count] != 0) {
             count++;
         }
 
         var text = alx;
-        alx = (sbyte*)memmove(AllocateArray(count), TestStatus, count);
+        alx = (sbyte*)memmove(AllocateArray(count + 1), TestStatus, count + 1);
         DeleteArray(text);
     }
 
