@@ -2,11 +2,11 @@
 // module types have a Thunderbolt port, and reports a test status.
 internal static unsafe class Program {
     private static void Main() {
-        std.jm ports;
+        std.PortList ports;
         var head = Module1.PortNodeAllocate(Module1.PortListGetAllocator(&ports), 1uL);
         ((void**)head)[0] = head;
         ((void**)head)[1] = head;
-        *(std.jr**)&ports = head;
+        *(std.PortNode**)&ports = head;
         ((ulong*)&ports)[1] = 0uL;
 
         var portTypes = stackalloc int[] { 2, 5, 7 };
@@ -15,8 +15,8 @@ internal static unsafe class Program {
             Module1.PortListPushBack(&ports, &port);
         }
 
-        std.je it;
-        std.je end;
+        std.PortIterator it;
+        std.PortIterator end;
         Module1.PortListBegin(&ports, &it);
         Module1.PortListMakeIterator(&ports, &end, head);
         for (; *(void**)&it != *(void**)&end; *(void**)&it = **(void***)&it) {

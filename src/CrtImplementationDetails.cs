@@ -1,5 +1,5 @@
 // The C++/CLI runtime's <CrtImplementationDetails> types that Module1's start-up and unload code uses.
-namespace b {
+namespace CrtImplementationDetails {
     internal enum Progress {
         NotStarted,
         Started,

@@ -9,19 +9,19 @@ internal unsafe partial class Module1 {
 
     internal static volatile int _TestRunning;
 
-    internal static void bbh(std.jk* self, std.jn* _Where, Dock** _Val) {
+    internal static void bbh(std.DockList* self, std.DockNode* _Where, Dock** _Val) {
         var node = DockNodeAllocate(DockListGetAllocator(self), 1uL);
         ConstructDockPointer(DockListGetAllocator(self), (Dock**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
     }
 
-    internal static void bbl(std.jl* self, std.jp* _Where, DockIDevice** _Val) {
+    internal static void bbl(std.DeviceList* self, std.DeviceNode* _Where, DockIDevice** _Val) {
         var node = DeviceNodeAllocate(DeviceListGetAllocator(self), 1uL);
         ConstructDevicePointer(DeviceListGetAllocator(self), (DockIDevice**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
     }
 
-    internal static void bbp(std.jm* self, std.jr* _Where, DockPort** _Val) {
+    internal static void bbp(std.PortList* self, std.PortNode* _Where, DockPort** _Val) {
         var node = PortNodeAllocate(PortListGetAllocator(self), 1uL);
         ConstructPortPointer(PortListGetAllocator(self), (DockPort**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
@@ -36,15 +36,15 @@ internal unsafe partial class Module1 {
         ((ulong*)list)[1]++;
     }
 
-    internal static void bbx(std.jw* _Al, std.jn* _Head) {
+    internal static void bbx(std.DockAllocator* _Al, std.DockNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
-    internal static void bcb(std.ju* _Al, std.jp* _Head) {
+    internal static void bcb(std.DeviceAllocator* _Al, std.DeviceNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
-    internal static void bcf(std.jv* _Al, std.jr* _Head) {
+    internal static void bcf(std.PortAllocator* _Al, std.PortNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
@@ -57,15 +57,15 @@ internal unsafe partial class Module1 {
         }
     }
 
-    internal static void bdi(std.kg* self) {
-        DockNodeDeallocate(*(std.jw**)self, ((std.jn**)self)[1]);
+    internal static void bdi(std.DockNodeHolder* self) {
+        DockNodeDeallocate(*(std.DockAllocator**)self, ((std.DockNode**)self)[1]);
     }
 
-    internal static void bdj(std.kh* self) {
-        DeviceNodeDeallocate(*(std.ju**)self, ((std.jp**)self)[1]);
+    internal static void bdj(std.DeviceNodeHolder* self) {
+        DeviceNodeDeallocate(*(std.DeviceAllocator**)self, ((std.DeviceNode**)self)[1]);
     }
 
-    internal static void bdk(std.ki* self) {
-        PortNodeDeallocate(*(std.jv**)self, ((std.jr**)self)[1]);
+    internal static void bdk(std.PortNodeHolder* self) {
+        PortNodeDeallocate(*(std.PortAllocator**)self, ((std.PortNode**)self)[1]);
     }
 }

@@ -28,7 +28,7 @@ internal unsafe partial class Module1 {
     internal static ulong aow;
 
     static Module1() {
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         LanguageSupportConstruct(&languageSupport);
         try {
             LanguageSupportInitialize(&languageSupport);
@@ -49,25 +49,25 @@ internal unsafe partial class Module1 {
         DefaultDomainCallback(null);
     }
 
-    internal static void bgt(b.LanguageSupport* self) {
+    internal static void bgt(CrtImplementationDetails.LanguageSupport* self) {
         aml = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
         _entered = aml || _entered;
-        _vtableInitProgress = b.Progress.Started;
-        _vtableInitProgress = b.Progress.Finished;
+        _vtableInitProgress = CrtImplementationDetails.Progress.Started;
+        _vtableInitProgress = CrtImplementationDetails.Progress.Finished;
         if (aml) {
-            GcRootSetString((ll*)self, "The C++ module failed to load during process initialization.\n");
-            _processInitProgress = b.Progress.Started;
+            GcRootSetString((gcroot*)self, "The C++ module failed to load during process initialization.\n");
+            _processInitProgress = CrtImplementationDetails.Progress.Started;
             _initatexit_m();
-            _processInitProgress = b.Progress.Finished;
+            _processInitProgress = CrtImplementationDetails.Progress.Finished;
             amn = true;
         } else if (IsInitializationNeeded()) {
             InitializeDefaultAppDomain(self);
         }
 
-        GcRootSetString((ll*)self, "The C++ module failed to load during appdomain initialization.\n");
-        _appDomainInitProgress = b.Progress.Started;
+        GcRootSetString((gcroot*)self, "The C++ module failed to load during appdomain initialization.\n");
+        _appDomainInitProgress = CrtImplementationDetails.Progress.Started;
         _initatexit_app_domain();
-        _appDomainInitProgress = b.Progress.Finished;
+        _appDomainInitProgress = CrtImplementationDetails.Progress.Finished;
         _initialized = 1;
         RegisterUnloadEvents(self);
     }

@@ -1,13 +1,13 @@
 // std::string (MSVC x64): a 16-byte buffer or a heap pointer at 0, the size at 16, the capacity at 24;
 // the text is in the buffer while the capacity is under 16. Big blocks come from auu.
 internal unsafe partial class Module1 {
-    internal static void asx(std.ct* self) {
+    internal static void asx(std.basic_string* self) {
         *(ulong*)((byte*)self + 16) = 0uL;
         *(ulong*)((byte*)self + 24) = 15uL;
         *(sbyte*)self = 0;
     }
 
-    internal static void atb(std.ct* self) {
+    internal static void atb(std.basic_string* self) {
         var capacity = *(ulong*)((byte*)self + 24);
         if (capacity >= 16) {
             var ptr = *(void**)self;
@@ -21,12 +21,12 @@ internal unsafe partial class Module1 {
         asx(self);
     }
 
-    internal static void ati(std.ct* self, std.ct* _Right) {
+    internal static void ati(std.basic_string* self, std.basic_string* _Right) {
         memmove(self, _Right, 32uL);
         asx(_Right);
     }
 
-    internal static bool bdf(std.ct* _Left, sbyte* _Right) {
+    internal static bool bdf(std.basic_string* _Left, sbyte* _Right) {
         var count = 0uL;
         while (_Right[count] != 0) {
             count++;
@@ -35,11 +35,11 @@ internal unsafe partial class Module1 {
         return bdf(_Left, _Right, count);
     }
 
-    internal static bool bdf(std.ct* _Left, std.ct* _Right) {
+    internal static bool bdf(std.basic_string* _Left, std.basic_string* _Right) {
         return bdf(_Left, StringData(_Right), *(ulong*)((byte*)_Right + 16));
     }
 
-    private static bool bdf(std.ct* _Left, sbyte* _Right, ulong _Count) {
+    private static bool bdf(std.basic_string* _Left, sbyte* _Right, ulong _Count) {
         if (*(ulong*)((byte*)_Left + 16) != _Count) {
             return false;
         }
@@ -54,7 +54,7 @@ internal unsafe partial class Module1 {
         return true;
     }
 
-    private static sbyte* StringData(std.ct* self) {
+    private static sbyte* StringData(std.basic_string* self) {
         if (*(ulong*)((byte*)self + 24) >= 16) {
             return *(sbyte**)self;
         }

@@ -74,34 +74,34 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    internal static sbyte* CharBufferRelease(msclr.interop.details.eb* self) {
+    internal static sbyte* CharBufferRelease(msclr.interop.details.char_buffer* self) {
         var result = *(sbyte**)self;
         *(long*)self = 0L;
         return result;
     }
 
-    internal static sbyte* CharBufferGet(msclr.interop.details.eb* self) {
+    internal static sbyte* CharBufferGet(msclr.interop.details.char_buffer* self) {
         return *(sbyte**)self;
     }
 
-    internal static void CharBufferFree(msclr.interop.details.eb* self) {
+    internal static void CharBufferFree(msclr.interop.details.char_buffer* self) {
         DeleteArray(*(void**)self);
     }
 
-    internal static msclr.interop.details.eb* CharBufferAllocate(msclr.interop.details.eb* self, ulong _size) {
+    internal static msclr.interop.details.char_buffer* CharBufferAllocate(msclr.interop.details.char_buffer* self, ulong _size) {
         *(void**)self = AllocateArray(_size);
         return self;
     }
 
-    internal static char* WideBufferGet(msclr.interop.details.ec* self) {
+    internal static char* WideBufferGet(msclr.interop.details.wchar_buffer* self) {
         return *(char**)self;
     }
 
-    internal static void WideBufferFree(msclr.interop.details.ec* self) {
+    internal static void WideBufferFree(msclr.interop.details.wchar_buffer* self) {
         DeleteArray(*(void**)self);
     }
 
-    internal static msclr.interop.details.ec* WideBufferAllocate(msclr.interop.details.ec* self, ulong _size) {
+    internal static msclr.interop.details.wchar_buffer* WideBufferAllocate(msclr.interop.details.wchar_buffer* self, ulong _size) {
         ulong num;
         if (_size <= 9223372036854775807uL) {
             num = _size * 2;
@@ -113,24 +113,24 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    internal static void StringValueDestruct(std.ei* self) {
+    internal static void StringValueDestruct(std.StringPair* self) {
     }
 
-    internal static void StringStorageDestruct(std.em* self) {
+    internal static void StringStorageDestruct(std._String_val* self) {
     }
 
-    internal static std.eq* StringGetAllocator(std.ct* self) {
-        return (std.eq*)self;
+    internal static std.allocator* StringGetAllocator(std.basic_string* self) {
+        return (std.allocator*)self;
     }
 
-    internal static std.eq* StringGetAllocatorConst(std.ct* self) {
-        return (std.eq*)self;
+    internal static std.allocator* StringGetAllocatorConst(std.basic_string* self) {
+        return (std.allocator*)self;
     }
 
-    internal static void BxtyDestruct(std.em._Bxty* self) {
+    internal static void BxtyDestruct(std._String_val._Bxty* self) {
     }
 
-    internal static std.eq* AllocatorCopy(std.eq* self, std.eq* _Al) {
+    internal static std.allocator* AllocatorCopy(std.allocator* self, std.allocator* _Al) {
         return self;
     }
 
@@ -145,22 +145,22 @@ internal unsafe partial class Module1 {
         return result;
     }
 
-    internal static std.eq* StringValueGetAllocator(std.ei* self) {
-        return (std.eq*)self;
+    internal static std.allocator* StringValueGetAllocator(std.StringPair* self) {
+        return (std.allocator*)self;
     }
 
-    internal static std.eq* StringValueGetAllocatorConst(std.ei* self) {
-        return (std.eq*)self;
+    internal static std.allocator* StringValueGetAllocatorConst(std.StringPair* self) {
+        return (std.allocator*)self;
     }
 
-    internal static void StringSwapProxy(std.ct* self, std.ct* _Right) {
+    internal static void StringSwapProxy(std.basic_string* self, std.basic_string* _Right) {
     }
 
-    internal static ulong StringMaxSize(std.ct* self) {
+    internal static ulong StringMaxSize(std.basic_string* self) {
         return 9223372036854775807uL;
     }
 
-    internal static sbyte* AllocatorAllocate(std.eq* self, ulong _Count) {
+    internal static sbyte* AllocatorAllocate(std.allocator* self, ulong _Count) {
         void* result;
         if (_Count >= 4096) {
             result = auu(_Count);
@@ -179,7 +179,7 @@ internal unsafe partial class Module1 {
         *_Left = *_Right;
     }
 
-    internal static ulong AllocatorMaxSize(std.eq* allocator) {
+    internal static ulong AllocatorMaxSize(std.allocator* allocator) {
         return ulong.MaxValue;
     }
 
@@ -194,7 +194,7 @@ internal unsafe partial class Module1 {
         return result;
     }
 
-    internal static std.eq* ForwardAllocator(std.eq* _Arg) {
+    internal static std.allocator* ForwardAllocator(std.allocator* _Arg) {
         return _Arg;
     }
 
@@ -213,11 +213,11 @@ internal unsafe partial class Module1 {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static std.em* StringStorageRef(std.em* _Val) {
+    internal static std._String_val* StringStorageRef(std._String_val* _Val) {
         return _Val;
     }
 
-    internal static std.em* StringStorageAddress(std.em* _Val) {
+    internal static std._String_val* StringStorageAddress(std._String_val* _Val) {
         return _Val;
     }
 
@@ -237,16 +237,16 @@ internal unsafe partial class Module1 {
         return null;
     }
 
-    internal static std.eq* AllocatorSelf(std.eq* self) {
+    internal static std.allocator* AllocatorSelf(std.allocator* self) {
         return self;
     }
 
-    internal static std.em._Bxty* BxtyConstruct(std.em._Bxty* self) {
+    internal static std._String_val._Bxty* BxtyConstruct(std._String_val._Bxty* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static std.eq* ForwardAllocatorMove(std.eq* _Arg) {
+    internal static std.allocator* ForwardAllocatorMove(std.allocator* _Arg) {
         return _Arg;
     }
 
@@ -336,7 +336,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static PORT_LAYOUT_INFO* PortLayoutInfoConstruct(PORT_LAYOUT_INFO* self) {
-        asx((std.ct*)self);
+        asx((std.basic_string*)self);
         return self;
     }
 
@@ -370,22 +370,22 @@ internal unsafe partial class Module1 {
         return *(int*)self;
     }
 
-    internal static std.je* PortIteratorConstruct(std.je* self) {
+    internal static std.PortIterator* PortIteratorConstruct(std.PortIterator* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static std.iy* PortConstIteratorConstruct(std.iy* self) {
+    internal static std.PortConstIterator* PortConstIteratorConstruct(std.PortConstIterator* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static std.jf* DeviceIteratorConstruct(std.jf* self) {
+    internal static std.DeviceIterator* DeviceIteratorConstruct(std.DeviceIterator* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static std.iz* DeviceConstIteratorConstruct(std.iz* self) {
+    internal static std.DeviceConstIterator* DeviceConstIteratorConstruct(std.DeviceConstIterator* self) {
         *(long*)self = 0L;
         return self;
     }
@@ -399,80 +399,80 @@ internal unsafe partial class Module1 {
         }
     }
 
-    internal static Dock** DockIteratorDeref(std.jg* self) {
+    internal static Dock** DockIteratorDeref(std.DockIterator* self) {
         return (Dock**)(*(long*)self + 16L);
     }
 
-    internal static bool DockConstIteratorNotEqual(std.jh* self, std.jh* _Right) {
+    internal static bool DockConstIteratorNotEqual(std.DockConstIterator* self, std.DockConstIterator* _Right) {
         return (*(long*)self == *(long*)_Right) == false;
     }
 
-    internal static DockIDevice** DeviceIteratorDeref(std.jf* self) {
+    internal static DockIDevice** DeviceIteratorDeref(std.DeviceIterator* self) {
         return (DockIDevice**)(*(long*)self + 16L);
     }
 
-    internal static bool DeviceConstIteratorNotEqual(std.iz* self, std.iz* _Right) {
+    internal static bool DeviceConstIteratorNotEqual(std.DeviceConstIterator* self, std.DeviceConstIterator* _Right) {
         return (*(long*)self == *(long*)_Right) == false;
     }
 
-    internal static std.ji* DeviceUncheckedIteratorConstruct(std.ji* self) {
+    internal static std.DeviceUncheckedIterator* DeviceUncheckedIteratorConstruct(std.DeviceUncheckedIterator* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static DockPort** PortIteratorDeref(std.je* self) {
+    internal static DockPort** PortIteratorDeref(std.PortIterator* self) {
         return (DockPort**)(*(long*)self + 16L);
     }
 
-    internal static bool PortConstIteratorNotEqual(std.iy* self, std.iy* _Right) {
+    internal static bool PortConstIteratorNotEqual(std.PortConstIterator* self, std.PortConstIterator* _Right) {
         return (*(long*)self == *(long*)_Right) == false;
     }
 
-    internal static std.jj* PortUncheckedIteratorConstruct(std.jj* self) {
+    internal static std.PortUncheckedIterator* PortUncheckedIteratorConstruct(std.PortUncheckedIterator* self) {
         *(long*)self = 0L;
         return self;
     }
 
-    internal static void DockListPushBack(std.jk* self, Dock** _Val) {
-        bbh(self, *(std.jn**)self, _Val);
+    internal static void DockListPushBack(std.DockList* self, Dock** _Val) {
+        bbh(self, *(std.DockNode**)self, _Val);
     }
 
-    internal static std.jg* DockListBegin(std.jk* self, std.jg* result) {
+    internal static std.DockIterator* DockListBegin(std.DockList* self, std.DockIterator* result) {
         *(long*)result = **(long**)self;
         return result;
     }
 
-    internal static void DockListDestruct(std.jk* self) {
+    internal static void DockListDestruct(std.DockList* self) {
         DockListTidy(self);
     }
 
-    internal static void DeviceListPushBack(std.jl* self, DockIDevice** _Val) {
-        bbl(self, *(std.jp**)self, _Val);
+    internal static void DeviceListPushBack(std.DeviceList* self, DockIDevice** _Val) {
+        bbl(self, *(std.DeviceNode**)self, _Val);
     }
 
-    internal static std.jf* DeviceListBegin(std.jl* self, std.jf* result) {
+    internal static std.DeviceIterator* DeviceListBegin(std.DeviceList* self, std.DeviceIterator* result) {
         *(long*)result = **(long**)self;
         return result;
     }
 
-    internal static void DeviceListDestruct(std.jl* self) {
+    internal static void DeviceListDestruct(std.DeviceList* self) {
         DeviceListTidy(self);
     }
 
-    internal static void PortListPushBack(std.jm* self, DockPort** _Val) {
-        bbp(self, *(std.jr**)self, _Val);
+    internal static void PortListPushBack(std.PortList* self, DockPort** _Val) {
+        bbp(self, *(std.PortNode**)self, _Val);
     }
 
-    internal static std.je* PortListBegin(std.jm* self, std.je* result) {
+    internal static std.PortIterator* PortListBegin(std.PortList* self, std.PortIterator* result) {
         *(long*)result = **(long**)self;
         return result;
     }
 
-    internal static void PortListDestruct(std.jm* self) {
+    internal static void PortListDestruct(std.PortList* self) {
         PortListTidy(self);
     }
 
-    internal static std.ct* StringAssign(std.ct* self, std.ct* _Right) {
+    internal static std.basic_string* StringAssign(std.basic_string* self, std.basic_string* _Right) {
         if (self != _Right) {
             atb(self);
             ati(self, _Right);
@@ -481,112 +481,112 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    internal static std.jg* DockIteratorConstruct(std.jg* self, std.jn* node, std.jo* list) {
-        *(std.jn**)self = node;
+    internal static std.DockIterator* DockIteratorConstruct(std.DockIterator* self, std.DockNode* node, std.DockListVal* list) {
+        *(std.DockNode**)self = node;
         return self;
     }
 
-    internal static std.jf* DeviceIteratorConstruct(std.jf* self, std.jp* node, std.jq* list) {
-        *(std.jp**)self = node;
+    internal static std.DeviceIterator* DeviceIteratorConstruct(std.DeviceIterator* self, std.DeviceNode* node, std.DeviceListVal* list) {
+        *(std.DeviceNode**)self = node;
         return self;
     }
 
-    internal static std.je* PortIteratorConstruct(std.je* self, std.jr* node, std.js* list) {
-        *(std.jr**)self = node;
+    internal static std.PortIterator* PortIteratorConstruct(std.PortIterator* self, std.PortNode* node, std.PortListVal* list) {
+        *(std.PortNode**)self = node;
         return self;
     }
 
-    internal static std.jh* DockConstIteratorConstruct(std.jh* self, std.jn* node, std.jo* list) {
-        *(std.jn**)self = node;
+    internal static std.DockConstIterator* DockConstIteratorConstruct(std.DockConstIterator* self, std.DockNode* node, std.DockListVal* list) {
+        *(std.DockNode**)self = node;
         return self;
     }
 
-    internal static std.iz* DeviceConstIteratorConstruct(std.iz* self, std.jp* node, std.jq* list) {
-        *(std.jp**)self = node;
+    internal static std.DeviceConstIterator* DeviceConstIteratorConstruct(std.DeviceConstIterator* self, std.DeviceNode* node, std.DeviceListVal* list) {
+        *(std.DeviceNode**)self = node;
         return self;
     }
 
-    internal static std.iy* PortConstIteratorConstruct(std.iy* self, std.jr* node, std.js* list) {
-        *(std.jr**)self = node;
+    internal static std.PortConstIterator* PortConstIteratorConstruct(std.PortConstIterator* self, std.PortNode* node, std.PortListVal* list) {
+        *(std.PortNode**)self = node;
         return self;
     }
 
-    internal static bool DockConstIteratorEqual(std.jh* self, std.jh* _Right) {
+    internal static bool DockConstIteratorEqual(std.DockConstIterator* self, std.DockConstIterator* _Right) {
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static Dock** DockConstIteratorDeref(std.jh* self) {
+    internal static Dock** DockConstIteratorDeref(std.DockConstIterator* self) {
         return (Dock**)(*(long*)self + 16L);
     }
 
-    internal static std.jt* DockUncheckedIteratorConstruct(std.jt* self, std.jn* _Pnode, std.jo* _Plist) {
-        *(std.jn**)self = _Pnode;
+    internal static std.DockUncheckedIterator* DockUncheckedIteratorConstruct(std.DockUncheckedIterator* self, std.DockNode* _Pnode, std.DockListVal* _Plist) {
+        *(std.DockNode**)self = _Pnode;
         return self;
     }
 
-    internal static bool DeviceConstIteratorEqual(std.iz* self, std.iz* _Right) {
+    internal static bool DeviceConstIteratorEqual(std.DeviceConstIterator* self, std.DeviceConstIterator* _Right) {
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static DockIDevice** DeviceConstIteratorDeref(std.iz* self) {
+    internal static DockIDevice** DeviceConstIteratorDeref(std.DeviceConstIterator* self) {
         return (DockIDevice**)(*(long*)self + 16L);
     }
 
-    internal static std.ji* DeviceUncheckedIteratorConstruct(std.ji* self, std.jp* _Pnode, std.jq* _Plist) {
-        *(std.jp**)self = _Pnode;
+    internal static std.DeviceUncheckedIterator* DeviceUncheckedIteratorConstruct(std.DeviceUncheckedIterator* self, std.DeviceNode* _Pnode, std.DeviceListVal* _Plist) {
+        *(std.DeviceNode**)self = _Pnode;
         return self;
     }
 
-    internal static bool PortConstIteratorEqual(std.iy* self, std.iy* _Right) {
+    internal static bool PortConstIteratorEqual(std.PortConstIterator* self, std.PortConstIterator* _Right) {
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static DockPort** PortConstIteratorDeref(std.iy* self) {
+    internal static DockPort** PortConstIteratorDeref(std.PortConstIterator* self) {
         return (DockPort**)(*(long*)self + 16L);
     }
 
-    internal static std.jj* PortUncheckedIteratorConstruct(std.jj* self, std.jr* _Pnode, std.js* _Plist) {
-        *(std.jr**)self = _Pnode;
+    internal static std.PortUncheckedIterator* PortUncheckedIteratorConstruct(std.PortUncheckedIterator* self, std.PortNode* _Pnode, std.PortListVal* _Plist) {
+        *(std.PortNode**)self = _Pnode;
         return self;
     }
 
-    internal static void DockListTidy(std.jk* self) {
-        bbx((std.jw*)self, *(std.jn**)self);
+    internal static void DockListTidy(std.DockList* self) {
+        bbx((std.DockAllocator*)self, *(std.DockNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
 
-    internal static std.ju* DeviceListGetAllocator(std.jl* self) {
-        return (std.ju*)self;
+    internal static std.DeviceAllocator* DeviceListGetAllocator(std.DeviceList* self) {
+        return (std.DeviceAllocator*)self;
     }
 
-    internal static void DeviceListTidy(std.jl* self) {
-        bcb((std.ju*)self, *(std.jp**)self);
+    internal static void DeviceListTidy(std.DeviceList* self) {
+        bcb((std.DeviceAllocator*)self, *(std.DeviceNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
 
-    internal static std.jf* DeviceListMakeIterator(std.jl* self, std.jf* result, std.jp* _Where) {
-        *(std.jp**)result = _Where;
+    internal static std.DeviceIterator* DeviceListMakeIterator(std.DeviceList* self, std.DeviceIterator* result, std.DeviceNode* _Where) {
+        *(std.DeviceNode**)result = _Where;
         return result;
     }
 
-    internal static std.jv* PortListGetAllocator(std.jm* self) {
-        return (std.jv*)self;
+    internal static std.PortAllocator* PortListGetAllocator(std.PortList* self) {
+        return (std.PortAllocator*)self;
     }
 
-    internal static void PortListTidy(std.jm* self) {
-        bcf((std.jv*)self, *(std.jr**)self);
+    internal static void PortListTidy(std.PortList* self) {
+        bcf((std.PortAllocator*)self, *(std.PortNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
 
-    internal static std.je* PortListMakeIterator(std.jm* self, std.je* result, std.jr* _Where) {
-        *(std.jr**)result = _Where;
+    internal static std.PortIterator* PortListMakeIterator(std.PortList* self, std.PortIterator* result, std.PortNode* _Where) {
+        *(std.PortNode**)result = _Where;
         return result;
     }
 
-    internal static void StringMoveAssign(std.ct* self, std.ct* _Right, std._Equal_allocators tag) {
+    internal static void StringMoveAssign(std.basic_string* self, std.basic_string* _Right, std._Equal_allocators tag) {
         atb(self);
         ati(self, _Right);
     }
@@ -599,14 +599,14 @@ internal unsafe partial class Module1 {
         return *_Left == *_Right;
     }
 
-    internal static void DockListOrphanNode(std.jo* self, std.jn* _Ptr) {
+    internal static void DockListOrphanNode(std.DockListVal* self, std.DockNode* _Ptr) {
     }
 
-    internal static std.jw* DockListGetAllocator(std.jk* self) {
-        return (std.jw*)self;
+    internal static std.DockAllocator* DockListGetAllocator(std.DockList* self) {
+        return (std.DockAllocator*)self;
     }
 
-    internal static std.jn* DockNodeAllocate(std.jw* self, ulong _Count) {
+    internal static std.DockNode* DockNodeAllocate(std.DockAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
             aqt();
         }
@@ -623,17 +623,17 @@ internal unsafe partial class Module1 {
             }
         }
 
-        return (std.jn*)result;
+        return (std.DockNode*)result;
     }
 
-    internal static std.ju* DeviceAllocatorFromPair(std.jx* self) {
-        return (std.ju*)self;
+    internal static std.DeviceAllocator* DeviceAllocatorFromPair(std.DeviceListPair* self) {
+        return (std.DeviceAllocator*)self;
     }
 
-    internal static void DeviceListOrphanNode(std.jq* self, std.jp* _Ptr) {
+    internal static void DeviceListOrphanNode(std.DeviceListVal* self, std.DeviceNode* _Ptr) {
     }
 
-    internal static std.jp* DeviceNodeAllocate(std.ju* self, ulong _Count) {
+    internal static std.DeviceNode* DeviceNodeAllocate(std.DeviceAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
             aqt();
         }
@@ -650,17 +650,17 @@ internal unsafe partial class Module1 {
             }
         }
 
-        return (std.jp*)result;
+        return (std.DeviceNode*)result;
     }
 
-    internal static std.jv* PortAllocatorFromPair(std.jy* self) {
-        return (std.jv*)self;
+    internal static std.PortAllocator* PortAllocatorFromPair(std.PortListPair* self) {
+        return (std.PortAllocator*)self;
     }
 
-    internal static void PortListOrphanNode(std.js* self, std.jr* _Ptr) {
+    internal static void PortListOrphanNode(std.PortListVal* self, std.PortNode* _Ptr) {
     }
 
-    internal static std.jr* PortNodeAllocate(std.jv* self, ulong _Count) {
+    internal static std.PortNode* PortNodeAllocate(std.PortAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
             aqt();
         }
@@ -677,7 +677,7 @@ internal unsafe partial class Module1 {
             }
         }
 
-        return (std.jr*)result;
+        return (std.PortNode*)result;
     }
 
     internal static sbyte* CharTraitsMove(sbyte* _First1, sbyte* _First2, ulong _Count) {
@@ -685,97 +685,97 @@ internal unsafe partial class Module1 {
         return _First1;
     }
 
-    internal static std.jw* DockAllocatorFromPair(std.jz* self) {
-        return (std.jw*)self;
+    internal static std.DockAllocator* DockAllocatorFromPair(std.DockListPair* self) {
+        return (std.DockAllocator*)self;
     }
 
     internal static void DestroyCharRange(sbyte** _First, sbyte** _Last) {
     }
 
-    internal static bool StringEquals(std.ct* _Left, sbyte* _Right) {
+    internal static bool StringEquals(std.basic_string* _Left, sbyte* _Right) {
         return bdf(_Left, _Right);
     }
 
-    internal static bool StringEquals(std.ct* _Left, std.ct* _Right) {
+    internal static bool StringEquals(std.basic_string* _Left, std.basic_string* _Right) {
         return bdf(_Left, _Right);
     }
 
-    internal static bool StringNotEquals(std.ct* _Left, sbyte* _Right) {
+    internal static bool StringNotEquals(std.basic_string* _Left, sbyte* _Right) {
         return (bdf(_Left, _Right) == false);
     }
 
-    internal static std.jo* ForwardDockListVal(std.jo* _Val) {
+    internal static std.DockListVal* ForwardDockListVal(std.DockListVal* _Val) {
         return _Val;
     }
 
-    internal static void DeviceNodeDeallocate(std.ju* _Al, std.jp* _Ptr) {
+    internal static void DeviceNodeDeallocate(std.DeviceAllocator* _Al, std.DeviceNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static std.jq* ForwardDeviceListVal(std.jq* _Val) {
+    internal static std.DeviceListVal* ForwardDeviceListVal(std.DeviceListVal* _Val) {
         return _Val;
     }
 
-    internal static void PortNodeDeallocate(std.jv* _Al, std.jr* _Ptr) {
+    internal static void PortNodeDeallocate(std.PortAllocator* _Al, std.PortNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static std.js* ForwardPortListVal(std.js* _Val) {
+    internal static std.PortListVal* ForwardPortListVal(std.PortListVal* _Val) {
         return _Val;
     }
 
-    internal static std.ct* ForwardString(std.ct* _Arg) {
+    internal static std.basic_string* ForwardString(std.basic_string* _Arg) {
         return _Arg;
     }
 
-    internal static std.ct* MoveString(std.ct* _Val) {
+    internal static std.basic_string* MoveString(std.basic_string* _Val) {
         return _Val;
     }
 
-    internal static std.ct* AddressOfString(std.ct* _Val) {
+    internal static std.basic_string* AddressOfString(std.basic_string* _Val) {
         return _Val;
     }
 
-    internal static void ConstructDockNodePointer(std.jn** _Obj, std.jn** value) {
+    internal static void ConstructDockNodePointer(std.DockNode** _Obj, std.DockNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void DockNodeDeallocate(std.jw* _Al, std.jn* _Ptr) {
+    internal static void DockNodeDeallocate(std.DockAllocator* _Al, std.DockNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static void DockNodeFree(std.jw* _Al, std.jn* _Ptr) {
+    internal static void DockNodeFree(std.DockAllocator* _Al, std.DockNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static void ConstructDeviceNodePointer(std.jp** _Obj, std.jp** value) {
+    internal static void ConstructDeviceNodePointer(std.DeviceNode** _Obj, std.DeviceNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void DeviceNodeFree(std.ju* _Al, std.jp* _Ptr) {
+    internal static void DeviceNodeFree(std.DeviceAllocator* _Al, std.DeviceNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static std.jq* AddressOfDeviceListVal(std.jq* _Val) {
+    internal static std.DeviceListVal* AddressOfDeviceListVal(std.DeviceListVal* _Val) {
         return _Val;
     }
 
-    internal static void ConstructPortNodePointer(std.jr** _Obj, std.jr** value) {
+    internal static void ConstructPortNodePointer(std.PortNode** _Obj, std.PortNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void PortNodeFree(std.jv* _Al, std.jr* _Ptr) {
+    internal static void PortNodeFree(std.PortAllocator* _Al, std.PortNode* _Ptr) {
         delete(_Ptr, 24uL);
     }
 
-    internal static std.js* AddressOfPortListVal(std.js* _Val) {
+    internal static std.PortListVal* AddressOfPortListVal(std.PortListVal* _Val) {
         return _Val;
     }
 
-    internal static void PropagateAllocatorOnCopy(std.eq* _Left, std.eq* _Right) {
+    internal static void PropagateAllocatorOnCopy(std.allocator* _Left, std.allocator* _Right) {
     }
 
-    internal static void PropagateAllocatorOnMove(std.eq* _Left, std.eq* _Right) {
+    internal static void PropagateAllocatorOnMove(std.allocator* _Left, std.allocator* _Right) {
     }
 
     internal static ulong NodeBytesForCount(ulong _Count) {
@@ -786,76 +786,76 @@ internal unsafe partial class Module1 {
         return _Count * 24uL;
     }
 
-    internal static void DockListValueRelease(std.ka* self) {
-        bdi((std.kg*)self);
+    internal static void DockListValueRelease(std.DockNodeEmplaceOp* self) {
+        bdi((std.DockNodeHolder*)self);
     }
 
-    internal static void DeviceListValueRelease(std.kb* self) {
-        bdj((std.kh*)self);
+    internal static void DeviceListValueRelease(std.DeviceNodeEmplaceOp* self) {
+        bdj((std.DeviceNodeHolder*)self);
     }
 
-    internal static void PortListValueRelease(std.kc* self) {
-        bdk((std.ki*)self);
+    internal static void PortListValueRelease(std.PortNodeEmplaceOp* self) {
+        bdk((std.PortNodeHolder*)self);
     }
 
-    internal static ulong DockListMaxSize(std.jk* self) {
+    internal static ulong DockListMaxSize(std.DockList* self) {
         return 768614336404564650uL;
     }
 
-    internal static std.jw* DockAllocatorSelf(std.jw* self) {
+    internal static std.DockAllocator* DockAllocatorSelf(std.DockAllocator* self) {
         return self;
     }
 
-    internal static ulong DeviceListMaxSize(std.jl* self) {
+    internal static ulong DeviceListMaxSize(std.DeviceList* self) {
         return 768614336404564650uL;
     }
 
-    internal static std.ju* DeviceAllocatorSelf(std.ju* self) {
+    internal static std.DeviceAllocator* DeviceAllocatorSelf(std.DeviceAllocator* self) {
         return self;
     }
 
-    internal static ulong PortListMaxSize(std.jm* self) {
+    internal static ulong PortListMaxSize(std.PortList* self) {
         return 768614336404564650uL;
     }
 
-    internal static std.jv* PortAllocatorSelf(std.jv* self) {
+    internal static std.PortAllocator* PortAllocatorSelf(std.PortAllocator* self) {
         return self;
     }
 
-    internal static std.jw* DockListGetAllocatorConst(std.jk* self) {
-        return (std.jw*)self;
+    internal static std.DockAllocator* DockListGetAllocatorConst(std.DockList* self) {
+        return (std.DockAllocator*)self;
     }
 
-    internal static ulong DockAllocatorMaxSize(std.jw* allocator) {
+    internal static ulong DockAllocatorMaxSize(std.DockAllocator* allocator) {
         return 768614336404564650uL;
     }
 
-    internal static std.ju* DeviceListGetAllocatorConst(std.jl* self) {
-        return (std.ju*)self;
+    internal static std.DeviceAllocator* DeviceListGetAllocatorConst(std.DeviceList* self) {
+        return (std.DeviceAllocator*)self;
     }
 
-    internal static ulong DeviceAllocatorMaxSize(std.ju* allocator) {
+    internal static ulong DeviceAllocatorMaxSize(std.DeviceAllocator* allocator) {
         return 768614336404564650uL;
     }
 
-    internal static std.jv* PortListGetAllocatorConst(std.jm* self) {
-        return (std.jv*)self;
+    internal static std.PortAllocator* PortListGetAllocatorConst(std.PortList* self) {
+        return (std.PortAllocator*)self;
     }
 
-    internal static ulong PortAllocatorMaxSize(std.jv* allocator) {
+    internal static ulong PortAllocatorMaxSize(std.PortAllocator* allocator) {
         return 768614336404564650uL;
     }
 
-    internal static std.jw* DockAllocatorFromPairConst(std.jz* self) {
-        return (std.jw*)self;
+    internal static std.DockAllocator* DockAllocatorFromPairConst(std.DockListPair* self) {
+        return (std.DockAllocator*)self;
     }
 
-    internal static std.ju* DeviceAllocatorFromPairConst(std.jx* self) {
-        return (std.ju*)self;
+    internal static std.DeviceAllocator* DeviceAllocatorFromPairConst(std.DeviceListPair* self) {
+        return (std.DeviceAllocator*)self;
     }
 
-    internal static std.jv* PortAllocatorFromPairConst(std.jy* self) {
-        return (std.jv*)self;
+    internal static std.PortAllocator* PortAllocatorFromPairConst(std.PortListPair* self) {
+        return (std.PortAllocator*)self;
     }
 
     internal static sbyte* DerefCharPointer(sbyte** _It) {
@@ -870,7 +870,7 @@ internal unsafe partial class Module1 {
         return _Val;
     }
 
-    internal static void DestroyDevicePointer(std.ju* allocator, DockIDevice** _Ptr) {
+    internal static void DestroyDevicePointer(std.DeviceAllocator* allocator, DockIDevice** _Ptr) {
     }
 
     internal static DockIDevice** ForwardDevicePointer(DockIDevice** _Arg) {
@@ -881,102 +881,102 @@ internal unsafe partial class Module1 {
         return _Val;
     }
 
-    internal static void DestroyPortPointer(std.jv* allocator, DockPort** _Ptr) {
+    internal static void DestroyPortPointer(std.PortAllocator* allocator, DockPort** _Ptr) {
     }
 
     internal static DockPort** ForwardPortPointer(DockPort** _Arg) {
         return _Arg;
     }
 
-    internal static std.jn** AddressOfDockNodePointer(std.jn** _Val) {
+    internal static std.DockNode** AddressOfDockNodePointer(std.DockNode** _Val) {
         return _Val;
     }
 
-    internal static void* VoidifyDockNodePointer(std.jn** _It) {
+    internal static void* VoidifyDockNodePointer(std.DockNode** _It) {
         return _It;
     }
 
-    internal static std.jn** ForwardDockNodePointer(std.jn** _Arg) {
+    internal static std.DockNode** ForwardDockNodePointer(std.DockNode** _Arg) {
         return _Arg;
     }
 
-    internal static void DestroyDockNodePointer(std.jn** _Obj) {
+    internal static void DestroyDockNodePointer(std.DockNode** _Obj) {
     }
 
     internal static Dock** AddressOfDockPointer(Dock** _Val) {
         return _Val;
     }
 
-    internal static void DestroyDockPointer(std.jw* allocator, Dock** _Ptr) {
+    internal static void DestroyDockPointer(std.DockAllocator* allocator, Dock** _Ptr) {
     }
 
-    internal static std.jp** AddressOfDeviceNodePointer(std.jp** _Val) {
+    internal static std.DeviceNode** AddressOfDeviceNodePointer(std.DeviceNode** _Val) {
         return _Val;
     }
 
-    internal static void* VoidifyDeviceNodePointer(std.jp** _It) {
+    internal static void* VoidifyDeviceNodePointer(std.DeviceNode** _It) {
         return _It;
     }
 
-    internal static std.jp** ForwardDeviceNodePointer(std.jp** _Arg) {
+    internal static std.DeviceNode** ForwardDeviceNodePointer(std.DeviceNode** _Arg) {
         return _Arg;
     }
 
-    internal static void DestroyDeviceNodePointer(std.jp** _Obj) {
+    internal static void DestroyDeviceNodePointer(std.DeviceNode** _Obj) {
     }
 
-    internal static std.jr** AddressOfPortNodePointer(std.jr** _Val) {
+    internal static std.PortNode** AddressOfPortNodePointer(std.PortNode** _Val) {
         return _Val;
     }
 
-    internal static void* VoidifyPortNodePointer(std.jr** _It) {
+    internal static void* VoidifyPortNodePointer(std.PortNode** _It) {
         return _It;
     }
 
-    internal static std.jr** ForwardPortNodePointer(std.jr** _Arg) {
+    internal static std.PortNode** ForwardPortNodePointer(std.PortNode** _Arg) {
         return _Arg;
     }
 
-    internal static void DestroyPortNodePointer(std.jr** _Obj) {
+    internal static void DestroyPortNodePointer(std.PortNode** _Obj) {
     }
 
-    internal static void CopyPortNodePointer(std.jr** _Obj, std.jr** value) {
+    internal static void CopyPortNodePointer(std.PortNode** _Obj, std.PortNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void CopyDeviceNodePointer(std.jp** _Obj, std.jp** value) {
+    internal static void CopyDeviceNodePointer(std.DeviceNode** _Obj, std.DeviceNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void CopyDockNodePointer(std.jn** _Obj, std.jn** value) {
+    internal static void CopyDockNodePointer(std.DockNode** _Obj, std.DockNode** value) {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static void ConstructDockPointer(std.jw* allocator, Dock** _Ptr, Dock** value) {
+    internal static void ConstructDockPointer(std.DockAllocator* allocator, Dock** _Ptr, Dock** value) {
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static void ConstructDevicePointer(std.ju* allocator, DockIDevice** _Ptr, DockIDevice** value) {
+    internal static void ConstructDevicePointer(std.DeviceAllocator* allocator, DockIDevice** _Ptr, DockIDevice** value) {
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static void ConstructPortPointer(std.jv* allocator, DockPort** _Ptr, DockPort** value) {
+    internal static void ConstructPortPointer(std.PortAllocator* allocator, DockPort** _Ptr, DockPort** value) {
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static std.jr** MovePortNodePointer(std.jr** _Arg) {
+    internal static std.PortNode** MovePortNodePointer(std.PortNode** _Arg) {
         return _Arg;
     }
 
-    internal static std.jp** MoveDeviceNodePointer(std.jp** _Arg) {
+    internal static std.DeviceNode** MoveDeviceNodePointer(std.DeviceNode** _Arg) {
         return _Arg;
     }
 
-    internal static std.jn** MoveDockNodePointer(std.jn** _Arg) {
+    internal static std.DockNode** MoveDockNodePointer(std.DockNode** _Arg) {
         return _Arg;
     }
 
-    internal static std.eq* MoveAllocator(std.eq* _Arg) {
+    internal static std.allocator* MoveAllocator(std.allocator* _Arg) {
         return _Arg;
     }
 
@@ -1012,19 +1012,19 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException) {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage) {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException) {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterModuleUninitializer(System.EventHandler handler) {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     internal static bool __scrt_is_safe_for_managed_code() {
@@ -1073,31 +1073,31 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ResetVtableProgress() {
-        _vtableInitProgress = b.Progress.NotStarted;
+        _vtableInitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetNativeProgress() {
-        _nativeInitProgress = b.Progress.NotStarted;
+        _nativeInitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetAppDomainProgress() {
-        _appDomainInitProgress = b.Progress.NotStarted;
+        _appDomainInitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetProcessProgress() {
-        _processInitProgress = b.Progress.NotStarted;
+        _processInitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* self) {
-        GcRootSetString((ll*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* self) {
+        GcRootSetString((gcroot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         bgf();
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* self) {
-        GcRootSetString((ll*)self, "The C++ module failed to load during registration for the unload events.\n");
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* self) {
+        GcRootSetString((gcroot*)self, "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
     }
 
@@ -1138,7 +1138,7 @@ internal unsafe partial class Module1 {
     [System.Diagnostics.DebuggerStepThrough]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState,
                       System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void Cleanup(b.LanguageSupport* self, System.Exception innerException) {
+    internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* self, System.Exception innerException) {
         try {
             var flag = System.Threading.Interlocked.Decrement(ref amo) == 0;
             RunAppExitCallback();
@@ -1153,25 +1153,25 @@ internal unsafe partial class Module1 {
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe b.LanguageSupport* LanguageSupportConstruct(b.LanguageSupport* self) {
-        GcRootConstruct((ll*)self);
+    internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupportConstruct(CrtImplementationDetails.LanguageSupport* self) {
+        GcRootConstruct((gcroot*)self);
         return self;
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void LanguageSupportDestruct(b.LanguageSupport* self) {
-        GcRootFree((ll*)self);
+    internal static unsafe void LanguageSupportDestruct(CrtImplementationDetails.LanguageSupport* self) {
+        GcRootFree((gcroot*)self);
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState,
                       System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void LanguageSupportInitialize(b.LanguageSupport* self) {
+    internal static unsafe void LanguageSupportInitialize(CrtImplementationDetails.LanguageSupport* self) {
         var flag = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
-            GcRootSetString((ll*)self, "The C++ module failed to load.\n");
+            GcRootSetString((gcroot*)self, "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try {
             } finally {
@@ -1185,18 +1185,18 @@ internal unsafe partial class Module1 {
                 Cleanup(self, ex);
             }
 
-            ThrowModuleLoadException(GcRootGetString((ll*)self), ex);
+            ThrowModuleLoadException(GcRootGetString((gcroot*)self), ex);
         } catch {
             if (flag) {
                 Cleanup(self, null);
             }
 
-            ThrowModuleLoadException(GcRootGetString((ll*)self), null);
+            ThrowModuleLoadException(GcRootGetString((gcroot*)self), null);
         }
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe string GcRootGetString(ll* self) {
+    internal static unsafe string GcRootGetString(gcroot* self) {
         System.IntPtr intPtr = new System.IntPtr(*(long*)self);
         var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
         return (string)gcHandle.Target;
@@ -1204,7 +1204,7 @@ internal unsafe partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe ll* GcRootSetString(ll* self, string t) {
+    internal static unsafe gcroot* GcRootSetString(gcroot* self, string t) {
         System.IntPtr intPtr = new System.IntPtr(*(long*)self);
         var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
         gcHandle.Target = t;
@@ -1213,7 +1213,7 @@ internal unsafe partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void GcRootFree(ll* self) {
+    internal static unsafe void GcRootFree(gcroot* self) {
         System.IntPtr intPtr = new System.IntPtr(*(long*)self);
         var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
         gcHandle.Free();
@@ -1222,7 +1222,7 @@ internal unsafe partial class Module1 {
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe ll* GcRootConstruct(ll* self) {
+    internal static unsafe gcroot* GcRootConstruct(gcroot* self) {
         var intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(void**)self = intPtr.ToPointer();
         return self;
@@ -1373,7 +1373,7 @@ internal unsafe partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     internal static System.ModuleHandle GetThisModuleHandle() {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [System.Security.SecurityCritical]
@@ -1387,10 +1387,10 @@ internal unsafe partial class Module1 {
     internal static int _uninitialized;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress _nativeInitProgress;
+    internal static CrtImplementationDetails.Progress _nativeInitProgress;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress _processInitProgress;
+    internal static CrtImplementationDetails.Progress _processInitProgress;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int _initialized;
@@ -1399,10 +1399,10 @@ internal unsafe partial class Module1 {
     internal static bool _entered;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress _vtableInitProgress;
+    internal static CrtImplementationDetails.Progress _vtableInitProgress;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress _appDomainInitProgress;
+    internal static CrtImplementationDetails.Progress _appDomainInitProgress;
 
     // The exit lists are void*, not delegate*<void>*: Mono cannot load a pointer to a function pointer type.
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -1478,57 +1478,57 @@ internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "OstreamWriteInt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern std.dj* OstreamWriteInt(std.dj* p0, int p1);
+    internal static extern std.basic_ostream* OstreamWriteInt(std.basic_ostream* p0, int p1);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "IosFill", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern sbyte IosFill(std.dl* p0);
+    internal static extern sbyte IosFill(std.basic_ios* p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "IosRdbuf", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern std.du* IosRdbuf(std.dl* p0);
+    internal static extern std.basic_streambuf* IosRdbuf(std.basic_ios* p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "IosSetState", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void IosSetState(std.dl* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
+    internal static extern void IosSetState(std.basic_ios* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "OstreamFlush", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern std.dj* OstreamFlush(std.dj* p0);
+    internal static extern std.basic_ostream* OstreamFlush(std.basic_ostream* p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "OstreamFinishWrite", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void OstreamFinishWrite(std.dj* p0);
+    internal static extern void OstreamFinishWrite(std.basic_ostream* p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "IosTie", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern std.dj* IosTie(std.dl* p0);
+    internal static extern std.basic_ostream* IosTie(std.basic_ios* p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "StreambufPutChar", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern int StreambufPutChar(std.du* p0, sbyte p1);
+    internal static extern int StreambufPutChar(std.basic_streambuf* p0, sbyte p1);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "OstreamPut", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern std.dj* OstreamPut(std.dj* p0, sbyte p1);
+    internal static extern std.basic_ostream* OstreamPut(std.basic_ostream* p0, sbyte p1);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "IosWiden", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern sbyte IosWiden(std.dl* p0, sbyte p1);
+    internal static extern sbyte IosWiden(std.basic_ios* p0, sbyte p1);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("MSVCP140.dll", EntryPoint = "StreambufPutChars", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern long StreambufPutChars(std.du* p0, sbyte* p1, long p2);
+    internal static extern long StreambufPutChars(std.basic_streambuf* p0, sbyte* p1, long p2);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Runtime.InteropServices.DllImport("ucrtbase.dll", EntryPoint = "malloc", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]

@@ -1,110 +1,111 @@
 // The native C++ types that Module1 handles through pointers: each is a value type whose only
-// content is its MSVC x64 size, as in the C++/CLI module's metadata.
+// content is its MSVC x64 size, as in the C++/CLI module's metadata. A template that appears with
+// several arguments is named by what it holds: DockList is std::list<Dock*>, DockNode its node.
 namespace std {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-    internal struct ct { }
+    internal struct basic_string { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-    internal struct ei { }
+    internal struct StringPair { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-    internal struct em {
+    internal struct _String_val {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
         internal struct _Bxty { }
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct eq { }
+    internal struct allocator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jk { }
+    internal struct DockList { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jl { }
+    internal struct DeviceList { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jm { }
+    internal struct PortList { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jo { }
+    internal struct DockListVal { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jq { }
+    internal struct DeviceListVal { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct js { }
+    internal struct PortListVal { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct jn { }
+    internal struct DockNode { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct jp { }
+    internal struct DeviceNode { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct jr { }
+    internal struct PortNode { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct je { }
+    internal struct PortIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct jf { }
+    internal struct DeviceIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct jg { }
+    internal struct DockIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct iy { }
+    internal struct PortConstIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct iz { }
+    internal struct DeviceConstIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct jh { }
+    internal struct DockConstIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct ji { }
+    internal struct DeviceUncheckedIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct jj { }
+    internal struct PortUncheckedIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct jt { }
+    internal struct DockUncheckedIterator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct ju { }
+    internal struct DeviceAllocator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct jv { }
+    internal struct PortAllocator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct jw { }
+    internal struct DockAllocator { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jx { }
+    internal struct DeviceListPair { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jy { }
+    internal struct PortListPair { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct jz { }
+    internal struct DockListPair { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct ka { }
+    internal struct DockNodeEmplaceOp { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct kb { }
+    internal struct DeviceNodeEmplaceOp { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct kc { }
+    internal struct PortNodeEmplaceOp { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct kg { }
+    internal struct DockNodeHolder { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct kh { }
+    internal struct DeviceNodeHolder { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-    internal struct ki { }
+    internal struct PortNodeHolder { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     internal struct exception_ptr { }
@@ -134,21 +135,21 @@ namespace std {
     internal struct ios_base { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct dj { }
+    internal struct basic_ostream { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct dl { }
+    internal struct basic_ios { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
-    internal struct du { }
+    internal struct basic_streambuf { }
 }
 
 namespace msclr.interop.details {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct eb { }
+    internal struct char_buffer { }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct ec { }
+    internal struct wchar_buffer { }
 }
 
 namespace Diagnostic {
@@ -196,7 +197,7 @@ internal struct DockIDevice { }
 internal struct Dock { }
 
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-internal struct ll { }
+internal struct gcroot { }
 
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
 internal struct CCybebexDiagDll { }

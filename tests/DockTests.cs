@@ -14,7 +14,7 @@ public unsafe class DockTests {
 
     [Fact]
     public void DockListWalksFromBeginThroughEachDockInOrder() {
-        std.jk list;
+        std.DockList list;
         var head = EmptyList(&list, Module1.DockNodeAllocate(Module1.DockListGetAllocator(&list), 1uL));
         var docks = stackalloc byte[3];
         for (var i = 0; i < 3; i++) {
@@ -23,12 +23,12 @@ public unsafe class DockTests {
         }
 
         Assert.Equal(3uL, ((ulong*)&list)[1]);
-        std.jg it;
-        std.jh end;
+        std.DockIterator it;
+        std.DockConstIterator end;
         Module1.DockListBegin(&list, &it);
-        Module1.DockConstIteratorConstruct(&end, (std.jn*)head, null);
+        Module1.DockConstIteratorConstruct(&end, (std.DockNode*)head, null);
         var seen = 0;
-        for (; Module1.DockConstIteratorNotEqual((std.jh*)&it, &end); *(void**)&it = **(void***)&it) {
+        for (; Module1.DockConstIteratorNotEqual((std.DockConstIterator*)&it, &end); *(void**)&it = **(void***)&it) {
             Assert.True(*Module1.DockIteratorDeref(&it) == (Dock*)(docks + seen++));
         }
 
@@ -38,9 +38,9 @@ public unsafe class DockTests {
 
     [Fact]
     public void DeviceAndPortListsWalkFromBeginInOrder() {
-        std.jl devices;
+        std.DeviceList devices;
         var deviceHead = EmptyList(&devices, Module1.DeviceNodeAllocate(Module1.DeviceListGetAllocator(&devices), 1uL));
-        std.jm ports;
+        std.PortList ports;
         var portHead = EmptyList(&ports, Module1.PortNodeAllocate(Module1.PortListGetAllocator(&ports), 1uL));
         var types = stackalloc int[] { 4, 9 };
         for (var i = 0; i < 2; i++) {
@@ -50,17 +50,17 @@ public unsafe class DockTests {
             Module1.PortListPushBack(&ports, &port);
         }
 
-        std.jf device0;
+        std.DeviceIterator device0;
         Module1.DeviceListBegin(&devices, &device0);
         Assert.Equal(4, Module1.DockIDeviceGetDeviceType(*Module1.DeviceIteratorDeref(&device0)));
-        var device1 = **(std.jf**)&device0;
+        var device1 = **(std.DeviceIterator**)&device0;
         Assert.Equal(9, Module1.DockIDeviceGetDeviceType(*Module1.DeviceIteratorDeref(&device1)));
         Assert.True(**(void***)&device1 == deviceHead);
 
-        std.je port0;
+        std.PortIterator port0;
         Module1.PortListBegin(&ports, &port0);
         Assert.Equal(4, Module1.DockPortGetPortType(*Module1.PortIteratorDeref(&port0)));
-        var port1 = **(std.je**)&port0;
+        var port1 = **(std.PortIterator**)&port0;
         Assert.Equal(9, Module1.DockPortGetPortType(*Module1.PortIteratorDeref(&port1)));
         Assert.True(**(void***)&port1 == portHead);
 

@@ -4,7 +4,7 @@ public unsafe class NativeTests {
     private static readonly System.Collections.Generic.List<int> Calls = new System.Collections.Generic.List<int>();
 
     // Lays out a std::string as MSVC does: in the buffer while under 16 bytes, else on the heap.
-    private static void MakeString(std.ct* s, string text) {
+    private static void MakeString(std.basic_string* s, string text) {
         var bytes = System.Text.Encoding.ASCII.GetBytes(text + "\0");
         var length = (ulong)text.Length;
         var data = (sbyte*)s;
@@ -20,7 +20,7 @@ public unsafe class NativeTests {
         ((ulong*)s)[3] = capacity;
     }
 
-    private static bool Equal(std.ct* s, string text) {
+    private static bool Equal(std.basic_string* s, string text) {
         var c = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(text);
         var result = Module1.StringEquals(s, (sbyte*)c);
         System.Runtime.InteropServices.Marshal.FreeHGlobal(c);
@@ -33,8 +33,8 @@ public unsafe class NativeTests {
     [InlineData(5000)]
     public void StringAssignTakesTheRightStringAndEmptiesIt(int length) {
         var text = new string('x', length - 1) + "y";
-        std.ct left;
-        std.ct right;
+        std.basic_string left;
+        std.basic_string right;
         MakeString(&left, "old text that lives on the heap");
         MakeString(&right, text);
         Assert.True(Module1.StringAssign(&left, &right) == &left);
@@ -51,10 +51,10 @@ public unsafe class NativeTests {
     [Fact]
     public void StringsCompareByLengthAndBytes() {
         var info = stackalloc byte[32];
-        var empty = (std.ct*)Module1.PortLayoutInfoConstruct((PORT_LAYOUT_INFO*)info);
+        var empty = (std.basic_string*)Module1.PortLayoutInfoConstruct((PORT_LAYOUT_INFO*)info);
         Assert.True(Equal(empty, ""));
-        std.ct a;
-        std.ct b;
+        std.basic_string a;
+        std.basic_string b;
         MakeString(&a, "USB-C port");
         MakeString(&b, "USB-C port");
         Assert.True(Module1.StringEquals(&a, &b));
@@ -102,7 +102,7 @@ public unsafe class NativeTests {
 
     [Fact]
     public void TextBuffersAllocateGetReleaseAndFree() {
-        msclr.interop.details.eb chars;
+        msclr.interop.details.char_buffer chars;
         Module1.CharBufferAllocate(&chars, 16uL);
         var data = Module1.CharBufferGet(&chars);
         Assert.True(data != null);
@@ -112,7 +112,7 @@ public unsafe class NativeTests {
         Module1.CharBufferAllocate(&chars, 8uL);
         Module1.CharBufferFree(&chars);
 
-        msclr.interop.details.ec wide;
+        msclr.interop.details.wchar_buffer wide;
         Module1.WideBufferAllocate(&wide, 8uL);
         var text = Module1.WideBufferGet(&wide);
         for (var i = 0; i < 8; i++) {

@@ -28,10 +28,10 @@ public unsafe class StartupTests {
     }
 
     private static void AssertInitialized() {
-        Assert.Equal(b.Progress.Finished, Module1._vtableInitProgress);
-        Assert.Equal(b.Progress.Finished, Module1._processInitProgress);
-        Assert.Equal(b.Progress.Finished, Module1._appDomainInitProgress);
-        Assert.Equal(b.Progress.NotStarted, Module1._nativeInitProgress);
+        Assert.Equal(CrtImplementationDetails.Progress.Finished, Module1._vtableInitProgress);
+        Assert.Equal(CrtImplementationDetails.Progress.Finished, Module1._processInitProgress);
+        Assert.Equal(CrtImplementationDetails.Progress.Finished, Module1._appDomainInitProgress);
+        Assert.Equal(CrtImplementationDetails.Progress.NotStarted, Module1._nativeInitProgress);
         Assert.Equal(1, Module1._initialized);
         Assert.True(Module1.GetInitializedFlag());
         Assert.True(Module1.amn);
@@ -47,9 +47,9 @@ public unsafe class StartupTests {
         AssertInitialized();
         Assert.Equal(1, Module1.amo);
         Assert.True(Module1.__scrt_is_safe_for_managed_code());
-        var handlers = (System.Collections.Generic.List<System.EventHandler>)typeof(b.ModuleUninitializer)
+        var handlers = (System.Collections.Generic.List<System.EventHandler>)typeof(CrtImplementationDetails.ModuleUninitializer)
             .GetField("_handlers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .GetValue(b.ModuleUninitializer._ModuleUninitializer);
+            .GetValue(CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer);
         Assert.Contains(new System.EventHandler(Module1.DomainUnload), handlers);
     }
 
@@ -80,10 +80,10 @@ public unsafe class StartupTests {
         Module1.ResetNativeProgress();
         Module1.ResetProcessProgress();
         Module1.ResetAppDomainProgress();
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         Module1.LanguageSupportConstruct(&languageSupport);
         Module1.LanguageSupportInitialize(&languageSupport);
-        Assert.Equal("The C++ module failed to load during registration for the unload events.\n", Module1.GcRootGetString((ll*)&languageSupport));
+        Assert.Equal("The C++ module failed to load during registration for the unload events.\n", Module1.GcRootGetString((gcroot*)&languageSupport));
         Module1.LanguageSupportDestruct(&languageSupport);
         AssertInitialized();
         Assert.True(Module1._entered);
@@ -94,7 +94,7 @@ public unsafe class StartupTests {
     public void NestedModuleLoadExceptionKeepsBothExceptions() {
         var inner = new System.InvalidOperationException("inner");
         var nested = new System.ArgumentException("nested");
-        var error = Assert.Throws<b.ModuleLoadExceptionHandlerException>(() => Module1.ThrowNestedModuleLoadException(inner, nested));
+        var error = Assert.Throws<CrtImplementationDetails.ModuleLoadExceptionHandlerException>(() => Module1.ThrowNestedModuleLoadException(inner, nested));
         Assert.Same(inner, error.InnerException);
         Assert.Same(nested, error.NestedException);
     }
