@@ -1,7 +1,7 @@
 // std::list<T*> (MSVC x64): the head (sentinel) node pointer at 0, the size at 8; a node holds
 // next at 0, prev at 8 and the value at 16. Also the dock test's shared state.
 internal unsafe partial class Module1 {
-    internal static sbyte* alx;
+    internal static sbyte* _testEventText;
 
     internal static bool _cancel;
 
@@ -9,19 +9,19 @@ internal unsafe partial class Module1 {
 
     internal static volatile int _TestRunning;
 
-    internal static void bbh(std.DockList* self, std.DockNode* _Where, Dock** _Val) {
+    internal static void DockListInsert(std.DockList* self, std.DockNode* _Where, Dock** _Val) {
         var node = DockNodeAllocate(DockListGetAllocator(self), 1uL);
         ConstructDockPointer(DockListGetAllocator(self), (Dock**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
     }
 
-    internal static void bbl(std.DeviceList* self, std.DeviceNode* _Where, DockIDevice** _Val) {
+    internal static void DeviceListInsert(std.DeviceList* self, std.DeviceNode* _Where, DockIDevice** _Val) {
         var node = DeviceNodeAllocate(DeviceListGetAllocator(self), 1uL);
         ConstructDevicePointer(DeviceListGetAllocator(self), (DockIDevice**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
     }
 
-    internal static void bbp(std.PortList* self, std.PortNode* _Where, DockPort** _Val) {
+    internal static void PortListInsert(std.PortList* self, std.PortNode* _Where, DockPort** _Val) {
         var node = PortNodeAllocate(PortListGetAllocator(self), 1uL);
         ConstructPortPointer(PortListGetAllocator(self), (DockPort**)((byte*)node + 16), _Val);
         LinkNodeBefore((void**)self, (void**)node, (void**)_Where);
@@ -36,15 +36,15 @@ internal unsafe partial class Module1 {
         ((ulong*)list)[1]++;
     }
 
-    internal static void bbx(std.DockAllocator* _Al, std.DockNode* _Head) {
+    internal static void DockListFreeNonHead(std.DockAllocator* _Al, std.DockNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
-    internal static void bcb(std.DeviceAllocator* _Al, std.DeviceNode* _Head) {
+    internal static void DeviceListFreeNonHead(std.DeviceAllocator* _Al, std.DeviceNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
-    internal static void bcf(std.PortAllocator* _Al, std.PortNode* _Head) {
+    internal static void PortListFreeNonHead(std.PortAllocator* _Al, std.PortNode* _Head) {
         FreeNodesAfter((void**)_Head);
     }
 
@@ -57,15 +57,15 @@ internal unsafe partial class Module1 {
         }
     }
 
-    internal static void bdi(std.DockNodeHolder* self) {
+    internal static void DockNodeHolderDestruct(std.DockNodeHolder* self) {
         DockNodeDeallocate(*(std.DockAllocator**)self, ((std.DockNode**)self)[1]);
     }
 
-    internal static void bdj(std.DeviceNodeHolder* self) {
+    internal static void DeviceNodeHolderDestruct(std.DeviceNodeHolder* self) {
         DeviceNodeDeallocate(*(std.DeviceAllocator**)self, ((std.DeviceNode**)self)[1]);
     }
 
-    internal static void bdk(std.PortNodeHolder* self) {
+    internal static void PortNodeHolderDestruct(std.PortNodeHolder* self) {
         PortNodeDeallocate(*(std.PortAllocator**)self, ((std.PortNode**)self)[1]);
     }
 }

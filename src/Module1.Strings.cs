@@ -1,13 +1,13 @@
 // std::string (MSVC x64): a 16-byte buffer or a heap pointer at 0, the size at 16, the capacity at 24;
-// the text is in the buffer while the capacity is under 16. Big blocks come from auu.
+// the text is in the buffer while the capacity is under 16. Big blocks come from AllocateBigBlock.
 internal unsafe partial class Module1 {
-    internal static void asx(std.basic_string* self) {
+    internal static void StringMakeEmpty(std.basic_string* self) {
         *(ulong*)((byte*)self + 16) = 0uL;
         *(ulong*)((byte*)self + 24) = 15uL;
         *(sbyte*)self = 0;
     }
 
-    internal static void atb(std.basic_string* self) {
+    internal static void StringTidyDeallocate(std.basic_string* self) {
         var capacity = *(ulong*)((byte*)self + 24);
         if (capacity >= 16) {
             var ptr = *(void**)self;
@@ -18,28 +18,28 @@ internal unsafe partial class Module1 {
             delete(ptr, capacity + 1);
         }
 
-        asx(self);
+        StringMakeEmpty(self);
     }
 
-    internal static void ati(std.basic_string* self, std.basic_string* _Right) {
+    internal static void StringTakeContents(std.basic_string* self, std.basic_string* _Right) {
         memmove(self, _Right, 32uL);
-        asx(_Right);
+        StringMakeEmpty(_Right);
     }
 
-    internal static bool bdf(std.basic_string* _Left, sbyte* _Right) {
+    internal static bool StringContentsEqual(std.basic_string* _Left, sbyte* _Right) {
         var count = 0uL;
         while (_Right[count] != 0) {
             count++;
         }
 
-        return bdf(_Left, _Right, count);
+        return StringContentsEqual(_Left, _Right, count);
     }
 
-    internal static bool bdf(std.basic_string* _Left, std.basic_string* _Right) {
-        return bdf(_Left, StringData(_Right), *(ulong*)((byte*)_Right + 16));
+    internal static bool StringContentsEqual(std.basic_string* _Left, std.basic_string* _Right) {
+        return StringContentsEqual(_Left, StringData(_Right), *(ulong*)((byte*)_Right + 16));
     }
 
-    private static bool bdf(std.basic_string* _Left, sbyte* _Right, ulong _Count) {
+    private static bool StringContentsEqual(std.basic_string* _Left, sbyte* _Right, ulong _Count) {
         if (*(ulong*)((byte*)_Left + 16) != _Count) {
             return false;
         }
@@ -63,10 +63,10 @@ internal unsafe partial class Module1 {
     }
 
     // Over-allocates, aligns to 32 bytes and keeps the allocated address just before the returned one.
-    internal static void* auu(ulong _Bytes) {
+    internal static void* AllocateBigBlock(ulong _Bytes) {
         var block = _Bytes + 39uL;
         if (block <= _Bytes) {
-            aqt();
+            ThrowBadArrayNewLength();
         }
 
         var container = (ulong)@new(block);
@@ -75,17 +75,17 @@ internal unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static void aqt() {
+    internal static void ThrowBadArrayNewLength() {
         throw new System.OutOfMemoryException("bad array new length");
     }
 
-    internal static void avh(_bstr_t.Data_t* self) {
+    internal static void BstrDataRelease(_bstr_t.Data_t* self) {
         if (System.Threading.Interlocked.Decrement(ref *(int*)((byte*)self + 16)) == 0) {
             BstrDataDelete(self, 1u);
         }
     }
 
-    internal static void avm(_bstr_t.Data_t* self) {
+    internal static void BstrDataFree(_bstr_t.Data_t* self) {
         SysFreeString(*(char**)self);
         DeleteArray(*(void**)((byte*)self + 8));
     }

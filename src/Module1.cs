@@ -163,7 +163,7 @@ internal unsafe partial class Module1 {
     internal static sbyte* AllocatorAllocate(std.allocator* self, ulong _Count) {
         void* result;
         if (_Count >= 4096) {
-            result = auu(_Count);
+            result = AllocateBigBlock(_Count);
         } else {
             if (_Count != 0L) {
                 result = @new(_Count);
@@ -227,7 +227,7 @@ internal unsafe partial class Module1 {
 
     internal static void* AllocateBlock(ulong _Bytes) {
         if (_Bytes >= 4096L) {
-            return auu(_Bytes);
+            return AllocateBigBlock(_Bytes);
         }
 
         if (_Bytes != 0L) {
@@ -291,7 +291,7 @@ internal unsafe partial class Module1 {
     internal static void BstrFree(_bstr_t* self) {
         var data = *(_bstr_t.Data_t**)self;
         if (data != null) {
-            avh(data);
+            BstrDataRelease(data);
             *(long*)self = 0L;
         }
     }
@@ -299,13 +299,13 @@ internal unsafe partial class Module1 {
     internal static void BstrDestruct(_bstr_t* self) {
         var data = *(_bstr_t.Data_t**)self;
         if (data != null) {
-            avh(data);
+            BstrDataRelease(data);
             *(long*)self = 0L;
         }
     }
 
     internal static void* BstrDataDelete(_bstr_t.Data_t* self, uint flags) {
-        avm(self);
+        BstrDataFree(self);
         if ((flags & 1u) != 0) {
             delete(self, 24uL);
         }
@@ -322,7 +322,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void BstrDataDestruct(_bstr_t.Data_t* self) {
-        avm(self);
+        BstrDataFree(self);
     }
 
     internal static _variant_t* VariantCopyConstruct(_variant_t* self, _variant_t* varSrc) {
@@ -336,7 +336,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static PORT_LAYOUT_INFO* PortLayoutInfoConstruct(PORT_LAYOUT_INFO* self) {
-        asx((std.basic_string*)self);
+        StringMakeEmpty((std.basic_string*)self);
         return self;
     }
 
@@ -361,8 +361,8 @@ internal unsafe partial class Module1 {
             count++;
         }
 
-        var text = alx;
-        alx = (sbyte*)memmove(AllocateArray(count + 1), TestStatus, count + 1);
+        var text = _testEventText;
+        _testEventText = (sbyte*)memmove(AllocateArray(count + 1), TestStatus, count + 1);
         DeleteArray(text);
     }
 
@@ -434,7 +434,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DockListPushBack(std.DockList* self, Dock** _Val) {
-        bbh(self, *(std.DockNode**)self, _Val);
+        DockListInsert(self, *(std.DockNode**)self, _Val);
     }
 
     internal static std.DockIterator* DockListBegin(std.DockList* self, std.DockIterator* result) {
@@ -447,7 +447,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DeviceListPushBack(std.DeviceList* self, DockIDevice** _Val) {
-        bbl(self, *(std.DeviceNode**)self, _Val);
+        DeviceListInsert(self, *(std.DeviceNode**)self, _Val);
     }
 
     internal static std.DeviceIterator* DeviceListBegin(std.DeviceList* self, std.DeviceIterator* result) {
@@ -460,7 +460,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void PortListPushBack(std.PortList* self, DockPort** _Val) {
-        bbp(self, *(std.PortNode**)self, _Val);
+        PortListInsert(self, *(std.PortNode**)self, _Val);
     }
 
     internal static std.PortIterator* PortListBegin(std.PortList* self, std.PortIterator* result) {
@@ -474,8 +474,8 @@ internal unsafe partial class Module1 {
 
     internal static std.basic_string* StringAssign(std.basic_string* self, std.basic_string* _Right) {
         if (self != _Right) {
-            atb(self);
-            ati(self, _Right);
+            StringTidyDeallocate(self);
+            StringTakeContents(self, _Right);
         }
 
         return self;
@@ -551,7 +551,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DockListTidy(std.DockList* self) {
-        bbx((std.DockAllocator*)self, *(std.DockNode**)self);
+        DockListFreeNonHead((std.DockAllocator*)self, *(std.DockNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
@@ -561,7 +561,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DeviceListTidy(std.DeviceList* self) {
-        bcb((std.DeviceAllocator*)self, *(std.DeviceNode**)self);
+        DeviceListFreeNonHead((std.DeviceAllocator*)self, *(std.DeviceNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
@@ -576,7 +576,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void PortListTidy(std.PortList* self) {
-        bcf((std.PortAllocator*)self, *(std.PortNode**)self);
+        PortListFreeNonHead((std.PortAllocator*)self, *(std.PortNode**)self);
         var bcountVar = 24uL;
         delete(*(void**)self, bcountVar);
     }
@@ -587,8 +587,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static void StringMoveAssign(std.basic_string* self, std.basic_string* _Right, std._Equal_allocators tag) {
-        atb(self);
-        ati(self, _Right);
+        StringTidyDeallocate(self);
+        StringTakeContents(self, _Right);
     }
 
     internal static int CharTraitsEof() {
@@ -608,13 +608,13 @@ internal unsafe partial class Module1 {
 
     internal static std.DockNode* DockNodeAllocate(std.DockAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
-            aqt();
+            ThrowBadArrayNewLength();
         }
 
         var bcountVar = _Count * 24uL;
         void* result;
         if (bcountVar >= 4096L) {
-            result = auu(bcountVar);
+            result = AllocateBigBlock(bcountVar);
         } else {
             if (bcountVar != 0L) {
                 result = @new(bcountVar);
@@ -635,13 +635,13 @@ internal unsafe partial class Module1 {
 
     internal static std.DeviceNode* DeviceNodeAllocate(std.DeviceAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
-            aqt();
+            ThrowBadArrayNewLength();
         }
 
         var bcountVar = _Count * 24uL;
         void* result;
         if (bcountVar >= 4096L) {
-            result = auu(bcountVar);
+            result = AllocateBigBlock(bcountVar);
         } else {
             if (bcountVar != 0L) {
                 result = @new(bcountVar);
@@ -662,13 +662,13 @@ internal unsafe partial class Module1 {
 
     internal static std.PortNode* PortNodeAllocate(std.PortAllocator* self, ulong _Count) {
         if (_Count > 768614336404564650uL) {
-            aqt();
+            ThrowBadArrayNewLength();
         }
 
         var bcountVar = _Count * 24uL;
         void* result;
         if (bcountVar >= 4096L) {
-            result = auu(bcountVar);
+            result = AllocateBigBlock(bcountVar);
         } else {
             if (bcountVar != 0L) {
                 result = @new(bcountVar);
@@ -693,15 +693,15 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool StringEquals(std.basic_string* _Left, sbyte* _Right) {
-        return bdf(_Left, _Right);
+        return StringContentsEqual(_Left, _Right);
     }
 
     internal static bool StringEquals(std.basic_string* _Left, std.basic_string* _Right) {
-        return bdf(_Left, _Right);
+        return StringContentsEqual(_Left, _Right);
     }
 
     internal static bool StringNotEquals(std.basic_string* _Left, sbyte* _Right) {
-        return (bdf(_Left, _Right) == false);
+        return (StringContentsEqual(_Left, _Right) == false);
     }
 
     internal static std.DockListVal* ForwardDockListVal(std.DockListVal* _Val) {
@@ -780,22 +780,22 @@ internal unsafe partial class Module1 {
 
     internal static ulong NodeBytesForCount(ulong _Count) {
         if (_Count > 768614336404564650uL) {
-            aqt();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * 24uL;
     }
 
     internal static void DockListValueRelease(std.DockNodeEmplaceOp* self) {
-        bdi((std.DockNodeHolder*)self);
+        DockNodeHolderDestruct((std.DockNodeHolder*)self);
     }
 
     internal static void DeviceListValueRelease(std.DeviceNodeEmplaceOp* self) {
-        bdj((std.DeviceNodeHolder*)self);
+        DeviceNodeHolderDestruct((std.DeviceNodeHolder*)self);
     }
 
     internal static void PortListValueRelease(std.PortNodeEmplaceOp* self) {
-        bdk((std.PortNodeHolder*)self);
+        PortNodeHolderDestruct((std.PortNodeHolder*)self);
     }
 
     internal static ulong DockListMaxSize(std.DockList* self) {
@@ -1004,7 +1004,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static sbyte* GetTestEventText() {
-        return alx;
+        return _testEventText;
     }
 
     internal static void TestEventSetCancel(Diagnostic.TestEvent* self, bool cancel) {

@@ -45,7 +45,7 @@ public unsafe class NativeTests {
         Module1.StringMoveAssign(&right, &left, default);
         Assert.True(Equal(&right, text));
         Assert.True(Equal(&left, ""));
-        Module1.atb(&right);
+        Module1.StringTidyDeallocate(&right);
     }
 
     [Fact]
