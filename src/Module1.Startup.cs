@@ -7,25 +7,25 @@ internal enum __scrt_native_startup_state {
 }
 
 internal unsafe partial class Module1 {
-    internal static int amo;
+    internal static int _domainCount;
 
-    internal static bool amn;
+    internal static bool _perProcessInitialized;
 
-    internal static bool amt;
+    internal static bool _nativeInitialized;
 
-    internal static bool amq;
+    internal static bool _nativeInitializedFromCctor;
 
-    internal static bool aml;
+    internal static bool _isDefaultDomain;
 
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
 
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
-    internal static void* aov;
+    internal static void* __onexitbegin_m;
 
-    internal static void* aoz;
+    internal static void* __onexitend_m;
 
-    internal static ulong aow;
+    internal static ulong __exit_list_size;
 
     static Module1() {
         CrtImplementationDetails.LanguageSupport languageSupport;
@@ -37,29 +37,29 @@ internal unsafe partial class Module1 {
         }
     }
 
-    internal static bool bgb() {
+    internal static bool HasPerProcessInitializers() {
         return false;
     }
 
-    internal static bool bgc() {
+    internal static bool HasNativeInitializers() {
         return false;
     }
 
-    internal static void bgf() {
+    internal static void DoCallBackInDefaultDomain() {
         DefaultDomainCallback(null);
     }
 
-    internal static void bgt(CrtImplementationDetails.LanguageSupport* self) {
-        aml = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
-        _entered = aml || _entered;
+    internal static void LanguageSupportInitializeCore(CrtImplementationDetails.LanguageSupport* self) {
+        _isDefaultDomain = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
+        _entered = _isDefaultDomain || _entered;
         _vtableInitProgress = CrtImplementationDetails.Progress.Started;
         _vtableInitProgress = CrtImplementationDetails.Progress.Finished;
-        if (aml) {
+        if (_isDefaultDomain) {
             GcRootSetString((gcroot*)self, "The C++ module failed to load during process initialization.\n");
             _processInitProgress = CrtImplementationDetails.Progress.Started;
             _initatexit_m();
             _processInitProgress = CrtImplementationDetails.Progress.Finished;
-            amn = true;
+            _perProcessInitialized = true;
         } else if (IsInitializationNeeded()) {
             InitializeDefaultAppDomain(self);
         }
@@ -72,14 +72,14 @@ internal unsafe partial class Module1 {
         RegisterUnloadEvents(self);
     }
 
-    internal static void bgw() {
+    internal static void UninitializeDefaultDomainIfEntered() {
         if (_entered) {
             UninitializeDefaultDomain(null);
         }
     }
 
     internal static void _exit_callback() {
-        RunExitList(ref aov, ref aoz, ref aow);
+        RunExitList(ref __onexitbegin_m, ref __onexitend_m, ref __exit_list_size);
     }
 
     internal static void _app_exit_callback() {
@@ -105,11 +105,11 @@ internal unsafe partial class Module1 {
         ReleaseLock();
     }
 
-    internal static void bhj(object value) {
+    internal static void AllocLockHandle(object value) {
         _lockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static object bhk() {
+    internal static object GetLockObject() {
         if (_lockHandle == null) {
             return null;
         }
@@ -117,7 +117,7 @@ internal unsafe partial class Module1 {
         return System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)_lockHandle).Target;
     }
 
-    internal static void bhl() {
+    internal static void FreeLockHandle() {
         if (_lockHandle != null) {
             System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)_lockHandle).Free();
             _lockHandle = null;

@@ -1047,7 +1047,7 @@ internal unsafe partial class Module1 {
     [System.Security.SecuritySafeCritical]
     internal static bool IsInitializationNeeded() {
         int result;
-        if (bgb() && amn == false || bgc() && amt == false && __scrt_current_native_startup_state == 0) {
+        if (HasPerProcessInitializers() && _perProcessInitialized == false || HasNativeInitializers() && _nativeInitialized == false && __scrt_current_native_startup_state == 0) {
             result = 1;
         } else {
             result = 0;
@@ -1057,7 +1057,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool GetInitializedFlag() {
-        return aml;
+        return _isDefaultDomain;
     }
 
     internal static void ResetInitialized() {
@@ -1091,7 +1091,7 @@ internal unsafe partial class Module1 {
     [System.Security.SecuritySafeCritical]
     internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* self) {
         GcRootSetString((gcroot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        bgf();
+        DoCallBackInDefaultDomain();
     }
 
     [System.Security.SecurityCritical]
@@ -1109,14 +1109,14 @@ internal unsafe partial class Module1 {
     [System.Security.SecurityCritical]
     internal static unsafe int UninitializeDefaultDomain(void* cookie) {
         _exit_callback();
-        amn = false;
-        if (amq) {
+        _perProcessInitialized = false;
+        if (_nativeInitializedFromCctor) {
             _cexit();
             __scrt_current_native_startup_state = (__scrt_native_startup_state)0;
-            amq = false;
+            _nativeInitializedFromCctor = false;
         }
 
-        amt = false;
+        _nativeInitialized = false;
         return 0;
     }
 
@@ -1126,10 +1126,10 @@ internal unsafe partial class Module1 {
                       System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static void DomainUnload(object sender, System.EventArgs e) {
         if (_initialized != 0 && System.Threading.Interlocked.Exchange(ref _uninitialized, 1) == 0) {
-            var flag = System.Threading.Interlocked.Decrement(ref amo) == 0;
+            var flag = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
             RunAppExitCallback();
             if (flag) {
-                bgw();
+                UninitializeDefaultDomainIfEntered();
             }
         }
     }
@@ -1140,10 +1140,10 @@ internal unsafe partial class Module1 {
                       System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* self, System.Exception innerException) {
         try {
-            var flag = System.Threading.Interlocked.Decrement(ref amo) == 0;
+            var flag = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
             RunAppExitCallback();
             if (flag) {
-                bgw();
+                UninitializeDefaultDomainIfEntered();
             }
         } catch (System.Exception ex) {
             ThrowNestedModuleLoadException(innerException, ex);
@@ -1175,11 +1175,11 @@ internal unsafe partial class Module1 {
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try {
             } finally {
-                System.Threading.Interlocked.Increment(ref amo);
+                System.Threading.Interlocked.Increment(ref _domainCount);
                 flag = true;
             }
 
-            bgt(self);
+            LanguageSupportInitializeCore(self);
         } catch (System.Exception ex) {
             if (flag) {
                 Cleanup(self, ex);
@@ -1250,14 +1250,14 @@ internal unsafe partial class Module1 {
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void SetLockObject(object value) {
         _lockHandle = null;
-        bhj(value);
+        AllocLockHandle(value);
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static bool IsLockInitialized() {
         int result;
-        if (bhk() == null) {
+        if (GetLockObject() == null) {
             result = 0;
         } else {
             result = 1;
@@ -1282,20 +1282,20 @@ internal unsafe partial class Module1 {
     internal static void RemoveLockRef() {
         _lockRefCount--;
         if (_lockRefCount == 0) {
-            bhl();
+            FreeLockHandle();
         }
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static void EnterLock() {
-        System.Threading.Monitor.Enter(bhk());
+        System.Threading.Monitor.Enter(GetLockObject());
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static void ExitLock() {
-        System.Threading.Monitor.Exit(bhk());
+        System.Threading.Monitor.Exit(GetLockObject());
     }
 
     [System.Security.SecurityCritical]
@@ -1342,9 +1342,9 @@ internal unsafe partial class Module1 {
         var result = 0;
         if (InitializeLock() == flag) {
             var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            aov = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
-            aoz = aov;
-            aow = 32uL;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
             result = 1;
         }
 

@@ -34,9 +34,9 @@ public unsafe class StartupTests {
         Assert.Equal(CrtImplementationDetails.Progress.NotStarted, Module1._nativeInitProgress);
         Assert.Equal(1, Module1._initialized);
         Assert.True(Module1.GetInitializedFlag());
-        Assert.True(Module1.amn);
-        Assert.False(Module1.amt);
-        Assert.True(Module1.aov != null && Module1.aoz == Module1.aov && Module1.aow == 32uL);
+        Assert.True(Module1._perProcessInitialized);
+        Assert.False(Module1._nativeInitialized);
+        Assert.True(Module1.__onexitbegin_m != null && Module1.__onexitend_m == Module1.__onexitbegin_m && Module1.__exit_list_size == 32uL);
         Assert.True(Module1.__onexitbegin_app_domain != null && Module1.__exit_list_size_app_domain == 32uL);
         Assert.True(Module1.TryEnterLock());
         Assert.True(Module1.TryExitLock());
@@ -45,7 +45,7 @@ public unsafe class StartupTests {
     [Fact]
     public void StaticConstructorInitializesTheModuleAndRegistersItsUnload() {
         AssertInitialized();
-        Assert.Equal(1, Module1.amo);
+        Assert.Equal(1, Module1._domainCount);
         Assert.True(Module1.__scrt_is_safe_for_managed_code());
         var handlers = (System.Collections.Generic.List<System.EventHandler>)typeof(CrtImplementationDetails.ModuleUninitializer)
             .GetField("_handlers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -56,8 +56,8 @@ public unsafe class StartupTests {
     [Fact]
     public void DomainUnloadRunsTheExitListsLastFirstAndUninitializes() {
         Exits.Clear();
-        Append(ref Module1.aoz, &ProcessFirst);
-        Append(ref Module1.aoz, &ProcessSecond);
+        Append(ref Module1.__onexitend_m, &ProcessFirst);
+        Append(ref Module1.__onexitend_m, &ProcessSecond);
         Append(ref Module1.__onexitend_app_domain, &AppDomainFirst);
         Append(ref Module1.__onexitend_app_domain, &AppDomainSecond);
 
@@ -66,9 +66,9 @@ public unsafe class StartupTests {
 
         Assert.Equal(new[] { "appdomain 2", "appdomain 1", "process 2", "process 1" }, Exits);
         Assert.Equal(1, Module1._uninitialized);
-        Assert.Equal(0, Module1.amo);
-        Assert.False(Module1.amn);
-        Assert.True(Module1.aov == null && Module1.aoz == null && Module1.aow == 0uL);
+        Assert.Equal(0, Module1._domainCount);
+        Assert.False(Module1._perProcessInitialized);
+        Assert.True(Module1.__onexitbegin_m == null && Module1.__onexitend_m == null && Module1.__exit_list_size == 0uL);
         Assert.True(Module1.__onexitbegin_app_domain == null && Module1.__exit_list_size_app_domain == 0uL);
         Assert.False(Module1.IsLockInitialized());
         Assert.False(Module1.TryEnterLock());
@@ -87,7 +87,7 @@ public unsafe class StartupTests {
         Module1.LanguageSupportDestruct(&languageSupport);
         AssertInitialized();
         Assert.True(Module1._entered);
-        Assert.Equal(1, Module1.amo);
+        Assert.Equal(1, Module1._domainCount);
     }
 
     [Fact]
