@@ -57,12 +57,12 @@ internal unsafe partial class Module1 {
             throw new System.ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
 
-        var num = MultiByteToWideChar(3u, 0u, _str, (int)_count, null, 0);
-        if (num == 0 && _count != 0) {
+        var wideChars = MultiByteToWideChar(3u, 0u, _str, (int)_count, null, 0);
+        if (wideChars == 0 && _count != 0) {
             throw new System.ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
         }
 
-        return (ulong)num + 1uL;
+        return (ulong)wideChars + 1uL;
     }
 
     internal static void* TestEventDelete(Diagnostic.TestEvent* self, uint flags) {
@@ -102,14 +102,14 @@ internal unsafe partial class Module1 {
     }
 
     internal static msclr.interop.details.wchar_buffer* WideBufferAllocate(msclr.interop.details.wchar_buffer* self, ulong _size) {
-        ulong num;
+        ulong bytes;
         if (_size <= 9223372036854775807uL) {
-            num = _size * 2;
+            bytes = _size * 2;
         } else {
-            num = ulong.MaxValue;
+            bytes = ulong.MaxValue;
         }
 
-        *(void**)self = AllocateArray(num);
+        *(void**)self = AllocateArray(bytes);
         return self;
     }
 
@@ -391,10 +391,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DockCancelRunTest() {
-        var num = clock();
+        var start = clock();
         _CancelTestRequested = 1;
         if (_TestRunning != 0) {
-            while ((clock() - num) / 1000 < 120 && _TestRunning != 0) {
+            while ((clock() - start) / 1000 < 120 && _TestRunning != 0) {
             }
         }
     }
@@ -611,13 +611,13 @@ internal unsafe partial class Module1 {
             ThrowBadArrayNewLength();
         }
 
-        var bcountVar = _Count * 24uL;
+        var bytes = _Count * 24uL;
         void* result;
-        if (bcountVar >= 4096L) {
-            result = AllocateBigBlock(bcountVar);
+        if (bytes >= 4096L) {
+            result = AllocateBigBlock(bytes);
         } else {
-            if (bcountVar != 0L) {
-                result = @new(bcountVar);
+            if (bytes != 0L) {
+                result = @new(bytes);
             } else {
                 result = null;
             }
@@ -638,13 +638,13 @@ internal unsafe partial class Module1 {
             ThrowBadArrayNewLength();
         }
 
-        var bcountVar = _Count * 24uL;
+        var bytes = _Count * 24uL;
         void* result;
-        if (bcountVar >= 4096L) {
-            result = AllocateBigBlock(bcountVar);
+        if (bytes >= 4096L) {
+            result = AllocateBigBlock(bytes);
         } else {
-            if (bcountVar != 0L) {
-                result = @new(bcountVar);
+            if (bytes != 0L) {
+                result = @new(bytes);
             } else {
                 result = null;
             }
@@ -665,13 +665,13 @@ internal unsafe partial class Module1 {
             ThrowBadArrayNewLength();
         }
 
-        var bcountVar = _Count * 24uL;
+        var bytes = _Count * 24uL;
         void* result;
-        if (bcountVar >= 4096L) {
-            result = AllocateBigBlock(bcountVar);
+        if (bytes >= 4096L) {
+            result = AllocateBigBlock(bytes);
         } else {
-            if (bcountVar != 0L) {
-                result = @new(bcountVar);
+            if (bytes != 0L) {
+                result = @new(bytes);
             } else {
                 result = null;
             }
@@ -1126,9 +1126,9 @@ internal unsafe partial class Module1 {
                       System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static void DomainUnload(object sender, System.EventArgs e) {
         if (_initialized != 0 && System.Threading.Interlocked.Exchange(ref _uninitialized, 1) == 0) {
-            var flag = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
+            var lastDomain = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
             RunAppExitCallback();
-            if (flag) {
+            if (lastDomain) {
                 UninitializeDefaultDomainIfEntered();
             }
         }
@@ -1140,9 +1140,9 @@ internal unsafe partial class Module1 {
                       System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* self, System.Exception innerException) {
         try {
-            var flag = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
+            var lastDomain = System.Threading.Interlocked.Decrement(ref _domainCount) == 0;
             RunAppExitCallback();
-            if (flag) {
+            if (lastDomain) {
                 UninitializeDefaultDomainIfEntered();
             }
         } catch (System.Exception ex) {
@@ -1168,7 +1168,7 @@ internal unsafe partial class Module1 {
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState,
                       System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static unsafe void LanguageSupportInitialize(CrtImplementationDetails.LanguageSupport* self) {
-        var flag = false;
+        var domainCounted = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
             GcRootSetString((gcroot*)self, "The C++ module failed to load.\n");
@@ -1176,18 +1176,18 @@ internal unsafe partial class Module1 {
             try {
             } finally {
                 System.Threading.Interlocked.Increment(ref _domainCount);
-                flag = true;
+                domainCounted = true;
             }
 
             LanguageSupportInitializeCore(self);
         } catch (System.Exception ex) {
-            if (flag) {
+            if (domainCounted) {
                 Cleanup(self, ex);
             }
 
             ThrowModuleLoadException(GcRootGetString((gcroot*)self), ex);
         } catch {
-            if (flag) {
+            if (domainCounted) {
                 Cleanup(self, null);
             }
 
