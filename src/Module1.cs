@@ -404,7 +404,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool DockConstIteratorNotEqual(std.DockConstIterator* self, std.DockConstIterator* _Right) {
-        return (*(long*)self == *(long*)_Right) == false;
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static DockIDevice** DeviceIteratorDeref(std.DeviceIterator* self) {
@@ -412,7 +412,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool DeviceConstIteratorNotEqual(std.DeviceConstIterator* self, std.DeviceConstIterator* _Right) {
-        return (*(long*)self == *(long*)_Right) == false;
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static std.DeviceUncheckedIterator* DeviceUncheckedIteratorConstruct(std.DeviceUncheckedIterator* self) {
@@ -425,7 +425,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool PortConstIteratorNotEqual(std.PortConstIterator* self, std.PortConstIterator* _Right) {
-        return (*(long*)self == *(long*)_Right) == false;
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static std.PortUncheckedIterator* PortUncheckedIteratorConstruct(std.PortUncheckedIterator* self) {
@@ -552,8 +552,7 @@ internal unsafe partial class Module1 {
 
     internal static void DockListTidy(std.DockList* self) {
         DockListFreeNonHead((std.DockAllocator*)self, *(std.DockNode**)self);
-        var bcountVar = 24uL;
-        delete(*(void**)self, bcountVar);
+        delete(*(void**)self, 24uL);
     }
 
     internal static std.DeviceAllocator* DeviceListGetAllocator(std.DeviceList* self) {
@@ -562,8 +561,7 @@ internal unsafe partial class Module1 {
 
     internal static void DeviceListTidy(std.DeviceList* self) {
         DeviceListFreeNonHead((std.DeviceAllocator*)self, *(std.DeviceNode**)self);
-        var bcountVar = 24uL;
-        delete(*(void**)self, bcountVar);
+        delete(*(void**)self, 24uL);
     }
 
     internal static std.DeviceIterator* DeviceListMakeIterator(std.DeviceList* self, std.DeviceIterator* result, std.DeviceNode* _Where) {
@@ -577,8 +575,7 @@ internal unsafe partial class Module1 {
 
     internal static void PortListTidy(std.PortList* self) {
         PortListFreeNonHead((std.PortAllocator*)self, *(std.PortNode**)self);
-        var bcountVar = 24uL;
-        delete(*(void**)self, bcountVar);
+        delete(*(void**)self, 24uL);
     }
 
     internal static std.PortIterator* PortListMakeIterator(std.PortList* self, std.PortIterator* result, std.PortNode* _Where) {
@@ -701,7 +698,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool StringNotEquals(std.basic_string* _Left, sbyte* _Right) {
-        return (StringContentsEqual(_Left, _Right) == false);
+        return StringContentsEqual(_Left, _Right) == false;
     }
 
     internal static std.DockListVal* ForwardDockListVal(std.DockListVal* _Val) {
@@ -1028,8 +1025,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool __scrt_is_safe_for_managed_code() {
-        var num = __scrt_native_dllmain_reason;
-        switch (num) {
+        switch (__scrt_native_dllmain_reason) {
         case 0u:
         case 1u:
             return false;
@@ -1046,14 +1042,7 @@ internal unsafe partial class Module1 {
 
     [System.Security.SecuritySafeCritical]
     internal static bool IsInitializationNeeded() {
-        int result;
-        if (HasPerProcessInitializers() && _perProcessInitialized == false || HasNativeInitializers() && _nativeInitialized == false && __scrt_current_native_startup_state == 0) {
-            result = 1;
-        } else {
-            result = 0;
-        }
-
-        return result != 0;
+        return HasPerProcessInitializers() && _perProcessInitialized == false || HasNativeInitializers() && _nativeInitialized == false && __scrt_current_native_startup_state == 0;
     }
 
     internal static bool GetInitializedFlag() {
@@ -1256,14 +1245,7 @@ internal unsafe partial class Module1 {
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static bool IsLockInitialized() {
-        int result;
-        if (GetLockObject() == null) {
-            result = 0;
-        } else {
-            result = 1;
-        }
-
-        return result != 0;
+        return GetLockObject() != null;
     }
 
     [System.Security.SecurityCritical]
@@ -1338,9 +1320,8 @@ internal unsafe partial class Module1 {
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe int _initatexit_m() {
-        var flag = true;
         var result = 0;
-        if (InitializeLock() == flag) {
+        if (InitializeLock()) {
             var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
             __onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
             __onexitend_m = __onexitbegin_m;
@@ -1354,8 +1335,7 @@ internal unsafe partial class Module1 {
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain() {
-        var flag = true;
-        if (InitializeLock() == flag) {
+        if (InitializeLock()) {
             var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
