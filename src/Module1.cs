@@ -53,7 +53,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static ulong CountWideChars(sbyte* _str, ulong _count) {
-        if (_count > 2147483647) {
+        if (_count > int.MaxValue) {
             throw new System.ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
 
@@ -103,7 +103,7 @@ internal unsafe partial class Module1 {
 
     internal static msclr.interop.details.wchar_buffer* WideBufferAllocate(msclr.interop.details.wchar_buffer* self, ulong _size) {
         ulong bytes;
-        if (_size <= 9223372036854775807uL) {
+        if (_size <= long.MaxValue) {
             bytes = _size * 2;
         } else {
             bytes = ulong.MaxValue;
@@ -157,7 +157,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static ulong StringMaxSize(std.basic_string* self) {
-        return 9223372036854775807uL;
+        return long.MaxValue;
     }
 
     internal static sbyte* AllocatorAllocate(std.allocator* self, ulong _Count) {
@@ -1042,7 +1042,7 @@ internal unsafe partial class Module1 {
 
     [System.Security.SecuritySafeCritical]
     internal static bool IsInitializationNeeded() {
-        return HasPerProcessInitializers() && _perProcessInitialized == false || HasNativeInitializers() && _nativeInitialized == false && __scrt_current_native_startup_state == 0;
+        return HasPerProcessInitializers() && _perProcessInitialized == false || HasNativeInitializers() && _nativeInitialized == false && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized;
     }
 
     internal static bool GetInitializedFlag() {
@@ -1101,7 +1101,7 @@ internal unsafe partial class Module1 {
         _perProcessInitialized = false;
         if (_nativeInitializedFromCctor) {
             _cexit();
-            __scrt_current_native_startup_state = (__scrt_native_startup_state)0;
+            __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
             _nativeInitializedFromCctor = false;
         }
 
