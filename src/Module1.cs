@@ -113,7 +113,7 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    internal static void StringValueDestruct(std.StringPair* self) {
+    internal static void StringPairDestruct(std.StringPair* self) {
     }
 
     internal static void StringStorageDestruct(std._String_val* self) {
@@ -145,11 +145,11 @@ internal unsafe partial class Module1 {
         return result;
     }
 
-    internal static std.allocator* StringValueGetAllocator(std.StringPair* self) {
+    internal static std.allocator* StringPairGetAllocator(std.StringPair* self) {
         return (std.allocator*)self;
     }
 
-    internal static std.allocator* StringValueGetAllocatorConst(std.StringPair* self) {
+    internal static std.allocator* StringPairGetAllocatorConst(std.StringPair* self) {
         return (std.allocator*)self;
     }
 
@@ -783,15 +783,15 @@ internal unsafe partial class Module1 {
         return _Count * 24uL;
     }
 
-    internal static void DockListValueRelease(std.DockNodeEmplaceOp* self) {
+    internal static void DockNodeEmplaceOpDestruct(std.DockNodeEmplaceOp* self) {
         DockNodeHolderDestruct((std.DockNodeHolder*)self);
     }
 
-    internal static void DeviceListValueRelease(std.DeviceNodeEmplaceOp* self) {
+    internal static void DeviceNodeEmplaceOpDestruct(std.DeviceNodeEmplaceOp* self) {
         DeviceNodeHolderDestruct((std.DeviceNodeHolder*)self);
     }
 
-    internal static void PortListValueRelease(std.PortNodeEmplaceOp* self) {
+    internal static void PortNodeEmplaceOpDestruct(std.PortNodeEmplaceOp* self) {
         PortNodeHolderDestruct((std.PortNodeHolder*)self);
     }
 
