@@ -27,12 +27,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool StringContentsEqual(std.basic_string* _Left, sbyte* _Right) {
-        var count = 0uL;
-        while (_Right[count] != 0) {
-            count++;
-        }
-
-        return StringContentsEqual(_Left, _Right, count);
+        return StringContentsEqual(_Left, _Right, TextLength(_Right));
     }
 
     internal static bool StringContentsEqual(std.basic_string* _Left, std.basic_string* _Right) {
@@ -52,6 +47,16 @@ internal unsafe partial class Module1 {
         }
 
         return true;
+    }
+
+    // The number of chars before the terminating NUL.
+    private static ulong TextLength(sbyte* text) {
+        var count = 0uL;
+        while (text[count] != 0) {
+            count++;
+        }
+
+        return count;
     }
 
     private static sbyte* StringData(std.basic_string* self) {

@@ -356,11 +356,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReportTestStatus(sbyte* TestStatus) {
-        var count = 0uL;
-        while (TestStatus[count] != 0) {
-            count++;
-        }
-
+        var count = TextLength(TestStatus);
         var text = _testEventText;
         _testEventText = (sbyte*)memmove(AllocateArray(count + 1), TestStatus, count + 1);
         DeleteArray(text);
